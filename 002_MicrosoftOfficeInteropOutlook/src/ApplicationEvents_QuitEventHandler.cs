@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace Microsoft.Office.Interop.Outlook
+{
+	[ComVisible(false)]
+	public delegate void ApplicationEvents_QuitEventHandler();
+}

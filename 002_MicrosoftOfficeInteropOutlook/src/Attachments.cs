@@ -1,0 +1,74 @@
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Microsoft.Office.Interop.Outlook
+{
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
+	[Guid("0006303C-0000-0000-C000-000000000046")]
+	[ComImport]
+	public interface Attachments : IEnumerable
+	{
+		[DispId(61440)]
+		Application Application
+		{
+			[DispId(61440)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[DispId(61450)]
+		OlObjectClass Class
+		{
+			[DispId(61450)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[DispId(61451)]
+		NameSpace Session
+		{
+			[DispId(61451)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[DispId(61441)]
+		object Parent
+		{
+			[DispId(61441)]
+			[return: MarshalAs(UnmanagedType.IDispatch)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[DispId(80)]
+		int Count
+		{
+			[DispId(80)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[DispId(0)]
+		Attachment this[[In] [MarshalAs(UnmanagedType.Struct)] object Index]
+		{
+			[return: MarshalAs(UnmanagedType.Interface)]
+			[DispId(0)]
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+
+		[DispId(101)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		Attachment Add([In] [MarshalAs(UnmanagedType.Struct)] object Source, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Type, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object Position, [In] [Optional] [MarshalAs(UnmanagedType.Struct)] object DisplayName);
+
+		[DispId(84)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		void Remove([In] int Index);
+	}
+}

@@ -1,0 +1,750 @@
+#pragma warning disable 1591
+
+namespace Microsoft.Office.Interop.Outlook {
+    
+    
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public sealed class OlkContactPhotoEvents_SinkHelper : OlkContactPhotoEvents {
+        
+        public OlkContactPhotoEvents_ClickEventHandler m_ClickDelegate;
+
+        public OlkContactPhotoEvents_DoubleClickEventHandler m_DoubleClickDelegate;
+
+        public OlkContactPhotoEvents_MouseDownEventHandler m_MouseDownDelegate;
+
+        public OlkContactPhotoEvents_MouseMoveEventHandler m_MouseMoveDelegate;
+
+        public OlkContactPhotoEvents_MouseUpEventHandler m_MouseUpDelegate;
+
+        public OlkContactPhotoEvents_EnterEventHandler m_EnterDelegate;
+
+        public OlkContactPhotoEvents_ExitEventHandler m_ExitDelegate;
+
+        public OlkContactPhotoEvents_KeyDownEventHandler m_KeyDownDelegate;
+
+        public OlkContactPhotoEvents_KeyPressEventHandler m_KeyPressDelegate;
+
+        public OlkContactPhotoEvents_KeyUpEventHandler m_KeyUpDelegate;
+
+        public OlkContactPhotoEvents_ChangeEventHandler m_ChangeDelegate;
+
+        public int m_dwCookie;
+        
+        public void Click() {
+            
+            OlkContactPhotoEvents_ClickEventHandler handler;
+            handler = this.m_ClickDelegate;
+            if ((handler != null)) {
+                handler();
+            }
+        }
+        
+        public void DoubleClick() {
+            
+            OlkContactPhotoEvents_DoubleClickEventHandler handler;
+            handler = this.m_DoubleClickDelegate;
+            if ((handler != null)) {
+                handler();
+            }
+        }
+        
+        public void MouseDown(Microsoft.Office.Interop.Outlook.OlMouseButton Button, Microsoft.Office.Interop.Outlook.OlShiftState Shift, float X, float Y) {
+            
+            OlkContactPhotoEvents_MouseDownEventHandler handler;
+            handler = this.m_MouseDownDelegate;
+            if ((handler != null)) {
+                handler(Button, Shift, X, Y);
+            }
+        }
+        
+        public void MouseMove(Microsoft.Office.Interop.Outlook.OlMouseButton Button, Microsoft.Office.Interop.Outlook.OlShiftState Shift, float X, float Y) {
+            
+            OlkContactPhotoEvents_MouseMoveEventHandler handler;
+            handler = this.m_MouseMoveDelegate;
+            if ((handler != null)) {
+                handler(Button, Shift, X, Y);
+            }
+        }
+        
+        public void MouseUp(Microsoft.Office.Interop.Outlook.OlMouseButton Button, Microsoft.Office.Interop.Outlook.OlShiftState Shift, float X, float Y) {
+            
+            OlkContactPhotoEvents_MouseUpEventHandler handler;
+            handler = this.m_MouseUpDelegate;
+            if ((handler != null)) {
+                handler(Button, Shift, X, Y);
+            }
+        }
+        
+        public void Enter() {
+            
+            OlkContactPhotoEvents_EnterEventHandler handler;
+            handler = this.m_EnterDelegate;
+            if ((handler != null)) {
+                handler();
+            }
+        }
+        
+        public void Exit(ref bool Cancel) {
+            
+            OlkContactPhotoEvents_ExitEventHandler handler;
+            handler = this.m_ExitDelegate;
+            if ((handler != null)) {
+                handler(ref Cancel);
+            }
+        }
+        
+        public void KeyDown(ref int KeyAscii, Microsoft.Office.Interop.Outlook.OlShiftState Shift) {
+            
+            OlkContactPhotoEvents_KeyDownEventHandler handler;
+            handler = this.m_KeyDownDelegate;
+            if ((handler != null)) {
+                handler(ref KeyAscii, Shift);
+            }
+        }
+        
+        public void KeyPress(ref int KeyAscii) {
+            
+            OlkContactPhotoEvents_KeyPressEventHandler handler;
+            handler = this.m_KeyPressDelegate;
+            if ((handler != null)) {
+                handler(ref KeyAscii);
+            }
+        }
+        
+        public void KeyUp(ref int KeyAscii, Microsoft.Office.Interop.Outlook.OlShiftState Shift) {
+            
+            OlkContactPhotoEvents_KeyUpEventHandler handler;
+            handler = this.m_KeyUpDelegate;
+            if ((handler != null)) {
+                handler(ref KeyAscii, Shift);
+            }
+        }
+        
+        public void Change() {
+            
+            OlkContactPhotoEvents_ChangeEventHandler handler;
+            handler = this.m_ChangeDelegate;
+            if ((handler != null)) {
+                handler();
+            }
+        }
+        
+        internal OlkContactPhotoEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+            this.m_ClickDelegate = null;
+            this.m_DoubleClickDelegate = null;
+            this.m_MouseDownDelegate = null;
+            this.m_MouseMoveDelegate = null;
+            this.m_MouseUpDelegate = null;
+            this.m_EnterDelegate = null;
+            this.m_ExitDelegate = null;
+            this.m_KeyDownDelegate = null;
+            this.m_KeyPressDelegate = null;
+            this.m_KeyUpDelegate = null;
+            this.m_ChangeDelegate = null;
+        }
+    }
+    
+    
+    internal sealed partial class OlkContactPhotoEvents_EventProvider : Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_Event, System.IDisposable {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
+            System.Guid tmpIID = new System.Guid(422636, 0, 0, 192, 0, 0, 0, 0, 0, 0, 70);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
+            this.m_ConnectionPoint = tmpConnectionPoint;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        public void add_Click(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_ClickEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                OlkContactPhotoEvents_SinkHelper tmpSink = new OlkContactPhotoEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
+                tmpSink.m_dwCookie = tmpCookie;
+                tmpSink.m_ClickDelegate = handler;
+                this.m_aEventSinkHelpers.Add(tmpSink);
+            }
+        }
+
+        public void remove_Click(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_ClickEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    for (; i < cnt; i = (i + 1)) {
+                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((tmp.m_ClickDelegate != null) 
+                                    && tmp.m_ClickDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+        public void add_DoubleClick(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_DoubleClickEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                OlkContactPhotoEvents_SinkHelper tmpSink = new OlkContactPhotoEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
+                tmpSink.m_dwCookie = tmpCookie;
+                tmpSink.m_DoubleClickDelegate = handler;
+                this.m_aEventSinkHelpers.Add(tmpSink);
+            }
+        }
+
+        public void remove_DoubleClick(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_DoubleClickEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    for (; i < cnt; i = (i + 1)) {
+                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((tmp.m_DoubleClickDelegate != null) 
+                                    && tmp.m_DoubleClickDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+        public void add_MouseDown(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_MouseDownEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                OlkContactPhotoEvents_SinkHelper tmpSink = new OlkContactPhotoEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
+                tmpSink.m_dwCookie = tmpCookie;
+                tmpSink.m_MouseDownDelegate = handler;
+                this.m_aEventSinkHelpers.Add(tmpSink);
+            }
+        }
+
+        public void remove_MouseDown(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_MouseDownEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    for (; i < cnt; i = (i + 1)) {
+                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((tmp.m_MouseDownDelegate != null) 
+                                    && tmp.m_MouseDownDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+        public void add_MouseMove(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_MouseMoveEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                OlkContactPhotoEvents_SinkHelper tmpSink = new OlkContactPhotoEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
+                tmpSink.m_dwCookie = tmpCookie;
+                tmpSink.m_MouseMoveDelegate = handler;
+                this.m_aEventSinkHelpers.Add(tmpSink);
+            }
+        }
+
+        public void remove_MouseMove(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_MouseMoveEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    for (; i < cnt; i = (i + 1)) {
+                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((tmp.m_MouseMoveDelegate != null) 
+                                    && tmp.m_MouseMoveDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+        public void add_MouseUp(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_MouseUpEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                OlkContactPhotoEvents_SinkHelper tmpSink = new OlkContactPhotoEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
+                tmpSink.m_dwCookie = tmpCookie;
+                tmpSink.m_MouseUpDelegate = handler;
+                this.m_aEventSinkHelpers.Add(tmpSink);
+            }
+        }
+
+        public void remove_MouseUp(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_MouseUpEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    for (; i < cnt; i = (i + 1)) {
+                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((tmp.m_MouseUpDelegate != null) 
+                                    && tmp.m_MouseUpDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+        public void add_Enter(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_EnterEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                OlkContactPhotoEvents_SinkHelper tmpSink = new OlkContactPhotoEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
+                tmpSink.m_dwCookie = tmpCookie;
+                tmpSink.m_EnterDelegate = handler;
+                this.m_aEventSinkHelpers.Add(tmpSink);
+            }
+        }
+
+        public void remove_Enter(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_EnterEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    for (; i < cnt; i = (i + 1)) {
+                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((tmp.m_EnterDelegate != null) 
+                                    && tmp.m_EnterDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+        public void add_Exit(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_ExitEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                OlkContactPhotoEvents_SinkHelper tmpSink = new OlkContactPhotoEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
+                tmpSink.m_dwCookie = tmpCookie;
+                tmpSink.m_ExitDelegate = handler;
+                this.m_aEventSinkHelpers.Add(tmpSink);
+            }
+        }
+
+        public void remove_Exit(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_ExitEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    for (; i < cnt; i = (i + 1)) {
+                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((tmp.m_ExitDelegate != null) 
+                                    && tmp.m_ExitDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+        public void add_KeyDown(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_KeyDownEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                OlkContactPhotoEvents_SinkHelper tmpSink = new OlkContactPhotoEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
+                tmpSink.m_dwCookie = tmpCookie;
+                tmpSink.m_KeyDownDelegate = handler;
+                this.m_aEventSinkHelpers.Add(tmpSink);
+            }
+        }
+
+        public void remove_KeyDown(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_KeyDownEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    for (; i < cnt; i = (i + 1)) {
+                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((tmp.m_KeyDownDelegate != null) 
+                                    && tmp.m_KeyDownDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+        public void add_KeyPress(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_KeyPressEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                OlkContactPhotoEvents_SinkHelper tmpSink = new OlkContactPhotoEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
+                tmpSink.m_dwCookie = tmpCookie;
+                tmpSink.m_KeyPressDelegate = handler;
+                this.m_aEventSinkHelpers.Add(tmpSink);
+            }
+        }
+
+        public void remove_KeyPress(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_KeyPressEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    for (; i < cnt; i = (i + 1)) {
+                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((tmp.m_KeyPressDelegate != null) 
+                                    && tmp.m_KeyPressDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+        public void add_KeyUp(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_KeyUpEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                OlkContactPhotoEvents_SinkHelper tmpSink = new OlkContactPhotoEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
+                tmpSink.m_dwCookie = tmpCookie;
+                tmpSink.m_KeyUpDelegate = handler;
+                this.m_aEventSinkHelpers.Add(tmpSink);
+            }
+        }
+
+        public void remove_KeyUp(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_KeyUpEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    for (; i < cnt; i = (i + 1)) {
+                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((tmp.m_KeyUpDelegate != null) 
+                                    && tmp.m_KeyUpDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+        public void add_Change(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_ChangeEventHandler handler) {
+            lock (this) {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                OlkContactPhotoEvents_SinkHelper tmpSink = new OlkContactPhotoEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSink, out tmpCookie);
+                tmpSink.m_dwCookie = tmpCookie;
+                tmpSink.m_ChangeDelegate = handler;
+                this.m_aEventSinkHelpers.Add(tmpSink);
+            }
+        }
+
+        public void remove_Change(Microsoft.Office.Interop.Outlook.OlkContactPhotoEvents_ChangeEventHandler handler) {
+            lock (this) {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    int i = 0;
+                    for (; i < cnt; i = (i + 1)) {
+                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((tmp.m_ChangeDelegate != null) 
+                                    && tmp.m_ChangeDelegate.Equals(handler))) {
+                            this.m_aEventSinkHelpers.RemoveAt(i);
+                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            if ((cnt == 1)) {
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
+        public OlkContactPhotoEvents_EventProvider(object container) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+        }
+        
+        public void Dispose() {
+            Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public sealed class OlkCheckBoxEvents_SinkHelper : OlkCheckBoxEvents {
+        
+        public OlkCheckBoxEvents_ClickEventHandler m_ClickDelegate;
+
+        public OlkCheckBoxEvents_DoubleClickEventHandler m_DoubleClickDelegate;
+
+        public OlkCheckBoxEvents_MouseDownEventHandler m_MouseDownDelegate;
+
+        public OlkCheckBoxEvents_MouseMoveEventHandler m_MouseMoveDelegate;
+
+        public OlkCheckBoxEvents_MouseUpEventHandler m_MouseUpDelegate;
+
+        public OlkCheckBoxEvents_EnterEventHandler m_EnterDelegate;
+
+        public OlkCheckBoxEvents_ExitEventHandler m_ExitDelegate;
+
+        public OlkCheckBoxEvents_KeyDownEventHandler m_KeyDownDelegate;
+
+        public OlkCheckBoxEvents_KeyPressEventHandler m_KeyPressDelegate;
+
+        public OlkCheckBoxEvents_KeyUpEventHandler m_KeyUpDelegate;
+
+        public OlkCheckBoxEvents_ChangeEventHandler m_ChangeDelegate;
+
+        public OlkCheckBoxEvents_AfterUpdateEventHandler m_AfterUpdateDelegate;
+
+        public OlkCheckBoxEvents_BeforeUpdateEventHandler m_BeforeUpdateDelegate;
+
+        public int m_dwCookie;
+        
+        public void Click() {
+            
+            OlkCheckBoxEvents_ClickEventHandler handler;
+            handler = this.m_ClickDelegate;
+            if ((handler != null)) {
+                handler();
+            }
+        }
+        
+        public void DoubleClick() {
+            
+            OlkCheckBoxEvents_DoubleClickEventHandler handler;
+            handler = this.m_DoubleClickDelegate;
+            if ((handler != null)) {
+                handler();
+            }
+        }
+        
+        public void MouseDown(Microsoft.Office.Interop.Outlook.OlMouseButton Button, Microsoft.Office.Interop.Outlook.OlShiftState Shift, float X, float Y) {
+            
+            OlkCheckBoxEvents_MouseDownEventHandler handler;
+            handler = this.m_MouseDownDelegate;
+            if ((handler != null)) {
+                handler(Button, Shift, X, Y);
+            }
+        }
+        
+        public void MouseMove(Microsoft.Office.Interop.Outlook.OlMouseButton Button, Microsoft.Office.Interop.Outlook.OlShiftState Shift, float X, float Y) {
+            
+            OlkCheckBoxEvents_MouseMoveEventHandler handler;
+            handler = this.m_MouseMoveDelegate;
+            if ((handler != null)) {
+                handler(Button, Shift, X, Y);
+            }
+        }
+        
+        public void MouseUp(Microsoft.Office.Interop.Outlook.OlMouseButton Button, Microsoft.Office.Interop.Outlook.OlShiftState Shift, float X, float Y) {
+            
+            OlkCheckBoxEvents_MouseUpEventHandler handler;
+            handler = this.m_MouseUpDelegate;
+            if ((handler != null)) {
+                handler(Button, Shift, X, Y);
+            }
+        }
+        
+        public void Enter() {
+            
+            OlkCheckBoxEvents_EnterEventHandler handler;
+            handler = this.m_EnterDelegate;
+            if ((handler != null)) {
+                handler();
+            }
+        }
+        
+        public void Exit(ref bool Cancel) {
+            
+            OlkCheckBoxEvents_ExitEventHandler handler;
+            handler = this.m_ExitDelegate;
+            if ((handler != null)) {
+                handler(ref Cancel);
+            }
+        }
+        
+        public void KeyDown(ref int KeyAscii, Microsoft.Office.Interop.Outlook.OlShiftState Shift) {
+            
+            OlkCheckBoxEvents_KeyDownEventHandler handler;
+            handler = this.m_KeyDownDelegate;
+            if ((handler != null)) {
+                handler(ref KeyAscii, Shift);
+            }
+        }
+        
+        public void KeyPress(ref int KeyAscii) {
+            
+            OlkCheckBoxEvents_KeyPressEventHandler handler;
+            handler = this.m_KeyPressDelegate;
+            if ((handler != null)) {
+                handler(ref KeyAscii);
+            }
+        }
+        
+        public void KeyUp(ref int KeyAscii, Microsoft.Office.Interop.Outlook.OlShiftState Shift) {
+            
+            OlkCheckBoxEvents_KeyUpEventHandler handler;
+            handler = this.m_KeyUpDelegate;
+            if ((handler != null)) {
+                handler(ref KeyAscii, Shift);
+            }
+        }
+        
+        public void Change() {
+            
+            OlkCheckBoxEvents_ChangeEventHandler handler;
+            handler = this.m_ChangeDelegate;
+            if ((handler != null)) {
+                handler();
+            }
+        }
+        
+        public void AfterUpdate() {
+            
+            OlkCheckBoxEvents_AfterUpdateEventHandler handler;
+            handler = this.m_AfterUpdateDelegate;
+            if ((handler != null)) {
+                handler();
+            }
+        }
+        
+        public void BeforeUpdate(ref bool Cancel) {
+            
+            OlkCheckBoxEvents_BeforeUpdateEventHandler handler;
+            handler = this.m_BeforeUpdateDelegate;
+            if ((handler != null)) {
+                handler(ref Cancel);
+            }
+        }
+        
+        internal OlkCheckBoxEvents_SinkHelper() {
+            this.m_dwCookie = 0;
+            this.m_ClickDelegate = null;
+            this.m_DoubleClickDelegate = null;
+            this.m_MouseDownDelegate = null;
+            this.m_MouseMoveDelegate = null;
+            this.m_MouseUpDelegate = null;
+            this.m_EnterDelegate = null;
+            this.m_ExitDelegate = null;
+            this.m_KeyDownDelegate = null;
+            this.m_KeyPressDelegate = null;
+            this.m_KeyUpDelegate = null;
+            this.m_ChangeDelegate = null;
+            this.m_AfterUpdateDelegate = null;
+            this.m_BeforeUpdateDelegate = null;
+        }
+    }
+}
