@@ -1,11 +1,11 @@
 /*
- * A list of ByteBigram items adding nothing beyond List itself.
+ * A list of nByteBigram items adding nothing beyond List itself.
  */
 using System.Collections.Generic;
 
 namespace BigramClustering
 {
-public class BigramCluster : List<ByteBigram>
+public class BigramCluster : List<nByteBigram>
 {
 }
 }

@@ -1,11 +1,11 @@
 /*
- * Pairs a ByteBigram with the cluster label assigned to it.
+ * Pairs an nByteBigram with the cluster label assigned to it.
  */
 namespace BigramClustering
 {
     public struct ByteBigramInCluster
     {
-        public ByteBigram bg;
+        public nByteBigram bg;
         public int ClId;
     }
 }

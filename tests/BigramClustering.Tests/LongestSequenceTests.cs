@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using System.IO;
+using Xunit;
+
+namespace BigramClustering.Tests
+{
+    public class LongestSequenceTests
+    {
+        [Fact]
+        public void EditDistanceOfSequences()
+        {
+            Assert.Equal(3, LongestSequence.GetEditDistance("kitten".ToCharArray(), "sitting".ToCharArray()));
+            int[] kitten = { 'k', 'i', 't', 't', 'e', 'n' };
+            int[] sitting = { 's', 'i', 't', 't', 'i', 'n', 'g' };
+            Assert.Equal(3, LongestSequence.GetEditDistance(kitten, sitting));
+            Assert.Equal(3, LongestSequence.GetEditDistance2(kitten, sitting));
+            Assert.Equal(3, LongestSequence.GetEditDistance2(new byte[] { 1, 2, 3 }, new byte[] { 2, 3, 4, 5 }));
+            // an empty first sequence costs one insertion per element of the second
+            Assert.Equal(7, LongestSequence.GetEditDistance2(new int[0], sitting));
+        }
+
+        [Fact]
+        public void EditDistanceOfFiles()
+        {
+            using TestFiles files = new TestFiles();
+            string kitten = files.Write("kitten", "kitten");
+            string sitting = files.Write("sitting", "sitting");
+            string missing = Path.Combine(Path.GetTempPath(), "no-such-file-here");
+
+            Assert.Equal(3, LongestSequence.GetEditDistanceFromFile(kitten, sitting));
+            Assert.Equal(3, LongestSequence.GetEditDistanceFromFile2(kitten, sitting));
+            Assert.Equal(-1, LongestSequence.GetEditDistanceFromFile(kitten, missing));
+            Assert.Equal(-1, LongestSequence.GetEditDistanceFromFile2(missing, sitting));
+        }
+
+        [Fact]
+        public void BufferedDistanceAddsWhatIsLeftOfTheLongerFile()
+        {
+            using TestFiles files = new TestFiles();
+            byte[] content = files.RandomBytes(25000);
+            string whole = files.Write("whole", content);
+            string prefix = files.Write("prefix", content[..12000]);
+
+            // block 2 costs 8000 deletions, and 5000 bytes lie past the last block compared
+            Assert.Equal(13000, LongestSequence.GetEditDistanceFromFile2(whole, prefix));
+        }
+
+        [Fact]
+        public void SimilarityOfFilesIsMemoised()
+        {
+            using TestFiles files = new TestFiles();
+            byte[] content = files.RandomBytes(600);
+            EditDistanceInCluster a = new EditDistanceInCluster { Filename = files.Write("a", content), Filesize = 600 };
+            EditDistanceInCluster b = new EditDistanceInCluster { Filename = files.Write("b", TestFiles.Changed(content, 1, 100, 200, 300, 400, 500)), Filesize = 600 };
+            LongestSequence.CachedSim = new Dictionary<string, long>();
+
+            Assert.Equal(0.99, LongestSequence.GetSimilarity(a, b), 10);
+            Assert.True(LongestSequence.CachedSim.ContainsKey(a.Filename + b.Filename));
+        }
+    }
+}
