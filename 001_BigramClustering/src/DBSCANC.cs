@@ -2,7 +2,7 @@
  * Runs the same density-based labelling as DBSCANE, but over KeyInCluster entries whose keys are
  * looked up in a BGCaching store to get comparable items. Clustering walks the array once,
  * ExpandCluster grows a cluster from each unlabelled core entry via RegionQuery, and the labels
- * land in the caller's array. Entries once marked noise take no part in later neighbour searches.
+ * land in the caller's array.
  */
 using System.Collections;
 
@@ -83,10 +83,6 @@ public class DBSCANC
         ArrayList SetPts = new ArrayList();
         for (int i = 0; i <= mBGKey.Length - 1; i += 1)
         {
-            // Non-short-circuit or: if either i or p is noise the pair is skipped, so a noise
-            // point never gains or supplies neighbours.
-            if (!(mBGKey[i].ClId == NOISE | mBGKey[p].ClId == NOISE))
-            {
                 // the cluster keys are assigned
                 if (mBGKey[p].ClId > 0 && i != p && mBGKey[i].ClId == mBGKey[p].ClId)
                 {
@@ -100,7 +96,6 @@ public class DBSCANC
                         // threshold is also handed to the comparison itself.
                         SetPts.Add(i);
                 }
-            }
         }
         return SetPts;
     }

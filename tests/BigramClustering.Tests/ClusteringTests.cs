@@ -70,5 +70,20 @@ namespace BigramClustering.Tests
             Assert.Equal(2, dbscan.Clustering());
             Assert.Equal(new[] { 1, 1, 1, 2, 2, 2, -1 }, dbscan.Clusters.Select(k => k.ClId));
         }
+
+        [Fact]
+        public void DBSCANCTurnsEarlyNoiseIntoBorderMember()
+        {
+            using TestFiles files = new TestFiles();
+            byte[] x = files.RandomBytes(300), y = files.RandomBytes(300), z = files.RandomBytes(300), w = files.RandomBytes(300);
+            // x+y and z+w each share half their grams with y+z and almost none with each other
+            (BGCaching cache, KeyInCluster[] keys) = Cached(files, new[] {
+                TestFiles.Join(x, y), TestFiles.Join(y, z), TestFiles.Join(z, w), files.RandomBytes(600) });
+
+            DBSCANC dbscan = new DBSCANC(keys, 0.3, 3, cache);
+
+            Assert.Equal(1, dbscan.Clustering());
+            Assert.Equal(new[] { 1, 1, 1, -1 }, dbscan.Clusters.Select(k => k.ClId));
+        }
     }
 }
