@@ -382,7 +382,7 @@ public class LongestSequence
     /// Memo of similarity keyed by the two filenames joined in call order, so (a, b) and (b, a) are
     /// stored separately.
     /// </summary>
-    public static Dictionary<string, long> CachedSim;
+    public static Dictionary<string, double> CachedSim;
     public static double GetSimilarity(EditDistanceInCluster fileC1, EditDistanceInCluster fileC2)
     {
         string file1 = fileC1.Filename;
@@ -403,7 +403,7 @@ public class LongestSequence
         result = 1 - (double) GetBufferedEditDistance2(file1, file2) /(double) TmpLength;
         if (result > 1) result = 0;
 
-        CachedSim.Add(file1 + file2, (long) Math.Round(result));
+        CachedSim.Add(file1 + file2, result);
         return result;
     }
 }

@@ -28,7 +28,7 @@ for (int i = 0; i < args.Length; i++)
 }
 
 int bigramClusters = new DBSCANC(keys, MinSim, MinPts, cache).Clustering();
-LongestSequence.CachedSim = new Dictionary<string, long>();
+LongestSequence.CachedSim = new Dictionary<string, double>();
 int editClusters = new DBSCANE(edits, MinSim, MinPts).Clustering();
 
 for (int i = 0; i < args.Length; i++)

@@ -27,7 +27,7 @@ namespace BigramClustering.Tests
         {
             using TestFiles files = new TestFiles();
             EditDistanceInCluster[] edits = Edits(files, TwoGroupsAndNoise(files));
-            LongestSequence.CachedSim = new Dictionary<string, long>();
+            LongestSequence.CachedSim = new Dictionary<string, double>();
 
             DBSCANE dbscan = new DBSCANE(edits, 0.5, 3);
 
@@ -44,7 +44,7 @@ namespace BigramClustering.Tests
             byte[] c = TestFiles.Changed(b, Enumerable.Range(0, 60).Select(i => i * 10 + 5).ToArray());
             // a and c are 0.8 alike, each 0.9 alike with b: a alone is noise until b reaches it
             EditDistanceInCluster[] edits = Edits(files, new[] { a, b, c });
-            LongestSequence.CachedSim = new Dictionary<string, long>();
+            LongestSequence.CachedSim = new Dictionary<string, double>();
 
             DBSCANE dbscan = new DBSCANE(edits, 0.85, 3);
 

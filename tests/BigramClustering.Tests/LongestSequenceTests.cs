@@ -52,10 +52,12 @@ namespace BigramClustering.Tests
             byte[] content = files.RandomBytes(600);
             EditDistanceInCluster a = new EditDistanceInCluster { Filename = files.Write("a", content), Filesize = 600 };
             EditDistanceInCluster b = new EditDistanceInCluster { Filename = files.Write("b", TestFiles.Changed(content, 1, 100, 200, 300, 400, 500)), Filesize = 600 };
-            LongestSequence.CachedSim = new Dictionary<string, long>();
+            LongestSequence.CachedSim = new Dictionary<string, double>();
 
             Assert.Equal(0.99, LongestSequence.GetSimilarity(a, b), 10);
             Assert.True(LongestSequence.CachedSim.ContainsKey(a.Filename + b.Filename));
+            // the memo hands back the score it computed, not a rounded one
+            Assert.Equal(0.99, LongestSequence.GetSimilarity(a, b), 10);
         }
     }
 }
