@@ -33,14 +33,16 @@ namespace BigramClustering
             br = new BinaryReader(fs);
             byte[] ReadBuffer;
             byte[] BytegramBuffer;
+            byte[] CarryBuffer = new byte[n - 1];
             // break into 1024 blocks without overlaping 
             for (int j = 0; j <= (fs.Length - 1) / 1024; j += 1)
             {
 
                 ReadBuffer = br.ReadBytes(1024);
-                BytegramBuffer = new byte[(j == 0 ? ReadBuffer.Length : ReadBuffer.Length + n - 2) + 1];
+                BytegramBuffer = new byte[(j == 0 ? ReadBuffer.Length - 1 : ReadBuffer.Length + n - 2) + 1];
 
                 Array.Copy(ReadBuffer, 0, BytegramBuffer, (j == 0 ? 0 : n - 1), ReadBuffer.Length);
+                if (j>0) Array.Copy(CarryBuffer, 0, BytegramBuffer, 0, n - 1);
                 decimal test = 0;
                 for (int i = 0; i <= BytegramBuffer.Length - n; i += 1)
                 {
@@ -55,7 +57,7 @@ namespace BigramClustering
                     AddByteGram(test);
                 }
                 // use the previous last item because the string can be broken into over 2 blocks
-                if (j>0) Array.Copy(BytegramBuffer, BytegramBuffer.Length - n+1,BytegramBuffer,0, n - 1);
+                if (j < (fs.Length - 1) / 1024) Array.Copy(BytegramBuffer, BytegramBuffer.Length - n+1,CarryBuffer,0, n - 1);
 
             }
             fs.Close();
