@@ -207,7 +207,7 @@ namespace Microsoft.Office.Interop.Outlook
 		}
 		public void Dispose()
 		{
-			this.Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}

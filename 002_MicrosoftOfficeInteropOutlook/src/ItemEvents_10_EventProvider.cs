@@ -2070,14 +2070,14 @@ namespace Microsoft.Office.Interop.Outlook
         }
         
         /// <summary>
-        /// Runs the class's Finalize cleanup directly, then stops the garbage collector from
-        /// running it a second time.
+        /// Runs the class's Finalize cleanup through reflection, then stops the garbage collector
+        /// from running it a second time.
         /// </summary>
         public void Dispose()
         {
-            // Finalize is called here as an ordinary method on this instance, so its cleanup
+            // Finalize is invoked here by reflection on this instance, so its cleanup
             // happens at the moment Dispose is called.
-            Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // SuppressFinalize marks the instance so the runtime does not queue its finalizer.
             // Cleanup therefore happens once, here, and not again at collection.
             System.GC.SuppressFinalize(this);

@@ -79,5 +79,143 @@ bool AddToCalendar);
 		[DispId(64011)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void ShowCategoriesDialog();
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Open(ItemEvents_10_OpenEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Open(ItemEvents_10_OpenEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CustomAction(ItemEvents_10_CustomActionEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CustomAction(ItemEvents_10_CustomActionEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_CustomPropertyChange(ItemEvents_10_CustomPropertyChangeEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_CustomPropertyChange(ItemEvents_10_CustomPropertyChangeEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Forward(ItemEvents_10_ForwardEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Forward(ItemEvents_10_ForwardEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Close(ItemEvents_10_CloseEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Close(ItemEvents_10_CloseEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_PropertyChange(ItemEvents_10_PropertyChangeEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_PropertyChange(ItemEvents_10_PropertyChangeEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Read(ItemEvents_10_ReadEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Read(ItemEvents_10_ReadEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Reply(ItemEvents_10_ReplyEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Reply(ItemEvents_10_ReplyEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_ReplyAll(ItemEvents_10_ReplyAllEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_ReplyAll(ItemEvents_10_ReplyAllEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Send(ItemEvents_10_SendEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Send(ItemEvents_10_SendEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Write(ItemEvents_10_WriteEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Write(ItemEvents_10_WriteEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeforeCheckNames(ItemEvents_10_BeforeCheckNamesEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeforeCheckNames(ItemEvents_10_BeforeCheckNamesEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_AttachmentAdd(ItemEvents_10_AttachmentAddEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_AttachmentAdd(ItemEvents_10_AttachmentAddEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_AttachmentRead(ItemEvents_10_AttachmentReadEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_AttachmentRead(ItemEvents_10_AttachmentReadEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeforeAttachmentSave(ItemEvents_10_BeforeAttachmentSaveEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeforeAttachmentSave(ItemEvents_10_BeforeAttachmentSaveEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeforeDelete(ItemEvents_10_BeforeDeleteEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeforeDelete(ItemEvents_10_BeforeDeleteEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_AttachmentRemove(ItemEvents_10_AttachmentRemoveEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_AttachmentRemove(ItemEvents_10_AttachmentRemoveEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeforeAttachmentAdd(ItemEvents_10_BeforeAttachmentAddEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeforeAttachmentAdd(ItemEvents_10_BeforeAttachmentAddEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeforeAttachmentPreview(ItemEvents_10_BeforeAttachmentPreviewEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeforeAttachmentPreview(ItemEvents_10_BeforeAttachmentPreviewEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeforeAttachmentRead(ItemEvents_10_BeforeAttachmentReadEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeforeAttachmentRead(ItemEvents_10_BeforeAttachmentReadEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeforeAttachmentWriteToTempFile(ItemEvents_10_BeforeAttachmentWriteToTempFileEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeforeAttachmentWriteToTempFile(ItemEvents_10_BeforeAttachmentWriteToTempFileEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_Unload(ItemEvents_10_UnloadEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_Unload(ItemEvents_10_UnloadEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_BeforeAutoSave(ItemEvents_10_BeforeAutoSaveEventHandler handler);
+		
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_BeforeAutoSave(ItemEvents_10_BeforeAutoSaveEventHandler handler);
 	}
 }

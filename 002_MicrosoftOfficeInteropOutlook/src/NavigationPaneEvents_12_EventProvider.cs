@@ -107,7 +107,7 @@ namespace Microsoft.Office.Interop.Outlook {
 		public void Dispose() 
 		{ 
 			System.GC.SuppressFinalize(this);
-			Finalize(); 
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null); 
 			// Remove this object from the Finalization queue 
 		} 
 		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer; 

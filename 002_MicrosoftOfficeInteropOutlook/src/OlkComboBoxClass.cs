@@ -51,6 +51,90 @@ namespace Microsoft.Office.Interop.Outlook {
         [DispId(1001)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void DropDown();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Click(OlkComboBoxEvents_ClickEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Click(OlkComboBoxEvents_ClickEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DoubleClick(OlkComboBoxEvents_DoubleClickEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DoubleClick(OlkComboBoxEvents_DoubleClickEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseDown(OlkComboBoxEvents_MouseDownEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseDown(OlkComboBoxEvents_MouseDownEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseMove(OlkComboBoxEvents_MouseMoveEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseMove(OlkComboBoxEvents_MouseMoveEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_MouseUp(OlkComboBoxEvents_MouseUpEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_MouseUp(OlkComboBoxEvents_MouseUpEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Enter(OlkComboBoxEvents_EnterEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Enter(OlkComboBoxEvents_EnterEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Exit(OlkComboBoxEvents_ExitEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Exit(OlkComboBoxEvents_ExitEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyDown(OlkComboBoxEvents_KeyDownEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyDown(OlkComboBoxEvents_KeyDownEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyPress(OlkComboBoxEvents_KeyPressEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyPress(OlkComboBoxEvents_KeyPressEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_KeyUp(OlkComboBoxEvents_KeyUpEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_KeyUp(OlkComboBoxEvents_KeyUpEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_Change(OlkComboBoxEvents_ChangeEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Change(OlkComboBoxEvents_ChangeEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_DropButtonClick(OlkComboBoxEvents_DropButtonClickEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_DropButtonClick(OlkComboBoxEvents_DropButtonClickEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_AfterUpdate(OlkComboBoxEvents_AfterUpdateEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_AfterUpdate(OlkComboBoxEvents_AfterUpdateEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_BeforeUpdate(OlkComboBoxEvents_BeforeUpdateEventHandler handler);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_BeforeUpdate(OlkComboBoxEvents_BeforeUpdateEventHandler handler);
     }
 }
 #pragma warning restore 1591

@@ -858,7 +858,7 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
     
     public void Dispose()
     {
-        Finalize();
+        typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         GC.SuppressFinalize(this);
     }
 }

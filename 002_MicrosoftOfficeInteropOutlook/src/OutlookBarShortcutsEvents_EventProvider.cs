@@ -196,7 +196,7 @@ namespace Microsoft.Office.Interop.Outlook {
 		// IDisposable's interface implementation 
 		public void Dispose() 
 		{ 
-			Finalize(); 
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null); 
 			// Remove this object from the Finalization queue 
 			GC.SuppressFinalize(this); 
 		} 

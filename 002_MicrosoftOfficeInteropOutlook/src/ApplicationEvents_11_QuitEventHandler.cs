@@ -1,0 +1,16 @@
+#pragma warning disable 1591
+
+namespace Microsoft.Office.Interop.Outlook
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    
+    /// <summary>
+    ///Delegate ApplicationEvents_11.QuitEventHandler
+    ///</summary>
+    [ComVisible(false)]
+    public delegate void ApplicationEvents_11_QuitEventHandler();
+}
+#pragma warning restore 1591

@@ -1,0 +1,16 @@
+#pragma warning disable 1591
+
+namespace Microsoft.Office.Interop.Outlook
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    
+    /// <summary>
+    ///Delegate ApplicationEvents_11.ReminderEventHandler
+    ///</summary>
+    [ComVisible(false)]
+    public delegate void ApplicationEvents_11_ReminderEventHandler(object Item);
+}
+#pragma warning restore 1591

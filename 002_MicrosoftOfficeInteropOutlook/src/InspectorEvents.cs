@@ -1,0 +1,28 @@
+#pragma warning disable 1591
+
+namespace Microsoft.Office.Interop.Outlook
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    
+    [ComImport()]
+    [Guid("0006307D-0000-0000-C000-000000000046")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface InspectorEvents
+    {
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Activate();
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Deactivate();
+        
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        void Close();
+    }
+}
+#pragma warning restore 1591

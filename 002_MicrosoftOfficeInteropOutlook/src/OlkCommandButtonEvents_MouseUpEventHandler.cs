@@ -1,0 +1,16 @@
+#pragma warning disable 1591
+
+namespace Microsoft.Office.Interop.Outlook
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    
+    /// <summary>
+    ///Delegate OlkCommandButtonEvents.MouseUpEventHandler
+    ///</summary>
+    [ComVisible(false)]
+    public delegate void OlkCommandButtonEvents_MouseUpEventHandler(OlMouseButton Button, OlShiftState Shift, float X, float Y);
+}
+#pragma warning restore 1591

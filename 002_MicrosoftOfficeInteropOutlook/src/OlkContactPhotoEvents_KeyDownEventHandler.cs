@@ -1,0 +1,16 @@
+#pragma warning disable 1591
+
+namespace Microsoft.Office.Interop.Outlook
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    
+    /// <summary>
+    ///Delegate OlkContactPhotoEvents.KeyDownEventHandler
+    ///</summary>
+    [ComVisible(false)]
+    public delegate void OlkContactPhotoEvents_KeyDownEventHandler(ref int KeyAscii, Microsoft.Office.Interop.Outlook.OlShiftState Shift);
+}
+#pragma warning restore 1591

@@ -1,0 +1,16 @@
+#pragma warning disable 1591
+
+namespace Microsoft.Office.Interop.Outlook
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    
+    /// <summary>
+    ///Delegate OlkContactPhotoEvents.MouseMoveEventHandler
+    ///</summary>
+    [ComVisible(false)]
+    public delegate void OlkContactPhotoEvents_MouseMoveEventHandler(Microsoft.Office.Interop.Outlook.OlMouseButton Button, Microsoft.Office.Interop.Outlook.OlShiftState Shift, float X, float Y);
+}
+#pragma warning restore 1591

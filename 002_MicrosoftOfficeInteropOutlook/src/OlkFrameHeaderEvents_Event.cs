@@ -1,0 +1,16 @@
+#pragma warning disable 1591
+
+namespace Microsoft.Office.Interop.Outlook
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    
+    [ComEventInterface(typeof(OlkFrameHeaderEvents), typeof(OlkFrameHeaderEvents_EventProvider))]
+    public interface OlkFrameHeaderEvents_Event
+    {
+    }
+}
+#pragma warning restore 1591

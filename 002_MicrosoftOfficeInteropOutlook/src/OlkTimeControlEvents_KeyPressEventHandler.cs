@@ -1,0 +1,16 @@
+#pragma warning disable 1591
+
+namespace Microsoft.Office.Interop.Outlook
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    
+    /// <summary>
+    ///Delegate OlkTimeControlEvents.KeyPressEventHandler
+    ///</summary>
+    [ComVisible(false)]
+    public delegate void OlkTimeControlEvents_KeyPressEventHandler(ref int KeyAscii);
+}
+#pragma warning restore 1591

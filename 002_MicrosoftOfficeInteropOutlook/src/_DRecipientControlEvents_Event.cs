@@ -1,0 +1,16 @@
+#pragma warning disable 1591
+
+namespace Microsoft.Office.Interop.Outlook
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    
+    [ComEventInterface(typeof(_DRecipientControlEvents), typeof(_DRecipientControlEvents_EventProvider))]
+    public interface _DRecipientControlEvents_Event
+    {
+    }
+}
+#pragma warning restore 1591
