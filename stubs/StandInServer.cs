@@ -14,17 +14,31 @@ namespace Stubs
     public sealed class StandInServer : IConnectionPointContainer
     {
         private readonly Dictionary<Guid, StandInConnectionPoint> points = new Dictionary<Guid, StandInConnectionPoint>();
+        private readonly List<object> providers = new List<object>();
 
         /// <summary>
         /// The runtime's step for a COM object cast to an X_Event interface: makes the provider
         /// that the interface's ComEventInterface attribute names, with this server as its container.
+        /// The provider is kept, as the runtime keeps it for as long as the object lives.
         /// </summary>
         public T Connect<T>() where T : class
         {
             ComEventInterfaceAttribute attribute = typeof(T).GetCustomAttribute<ComEventInterfaceAttribute>()
                 ?? throw new ArgumentException(typeof(T) + " has no ComEventInterface attribute");
-            return (T)Activator.CreateInstance(attribute.EventProvider,
+            object provider = Activator.CreateInstance(attribute.EventProvider,
                 BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { this }, null);
+            providers.Add(provider);
+            return (T)provider;
+        }
+
+        /// <summary>The runtime's step when the object is released: disposes every provider it made.</summary>
+        public void Release()
+        {
+            foreach (IDisposable provider in providers)
+            {
+                provider.Dispose();
+            }
+            providers.Clear();
         }
 
         /// <summary>The connection point of a source interface, made on first use.</summary>

@@ -373,5 +373,30 @@ namespace Microsoft.Office.Interop.Outlook
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
+
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		~ApplicationEvents_10_EventProvider()
+		{
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int intCount = m_aEventSinkHelpers.Count;
+					for (int intIndex = 0; intIndex < intCount; intIndex++)
+					{
+						ApplicationEvents_10_SinkHelper oSink = ((ApplicationEvents_10_SinkHelper) m_aEventSinkHelpers[intIndex]);
+						m_ConnectionPoint.Unadvise(oSink.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (System.Exception)
+			{
+				// No exception may leave a finalizer: on the finalizer thread it ends the process,
+				// and off Windows ReleaseComObject throws PlatformNotSupportedException.
+			}
+		}
 	}
 }

@@ -1103,6 +1103,35 @@ namespace Microsoft.Office.Interop.Outlook
 			GC.SuppressFinalize(this);
 		}
 
+		~ApplicationEvents_11_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int nCount = m_aEventSinkHelpers.Count;
+					for (int Index = 0; Index < nCount; Index++)
+					{
+						ApplicationEvents_11_SinkHelper Sink = (ApplicationEvents_11_SinkHelper)m_aEventSinkHelpers[Index];
+						m_ConnectionPoint.Unadvise(Sink.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (Exception)
+			{
+				// No exception may leave a finalizer: on the finalizer thread it ends the process,
+				// and off Windows ReleaseComObject throws PlatformNotSupportedException.
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		#endregion
 
 	} // ApplicationEvents_11_EventProvider

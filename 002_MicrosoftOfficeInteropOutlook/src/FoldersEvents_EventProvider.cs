@@ -147,5 +147,32 @@ namespace Microsoft.Office.Interop.Outlook {
             System.GC.SuppressFinalize(this);
         }
 
+        ~FoldersEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        int group0002_count = m_aEventSinkHelpers.Count;
+                        for (int group0002_index = 0; group0002_index < group0002_count; group0002_index++)
+                        {
+                            FoldersEvents_SinkHelper Helper = (FoldersEvents_SinkHelper) m_aEventSinkHelpers[group0002_index];
+                            m_ConnectionPoint.Unadvise(Helper.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                        m_ConnectionPoint = null;
+                        m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (Exception)
+                {
+                    // No exception may leave a finalizer: on the finalizer thread it ends the process,
+                    // and off Windows ReleaseComObject throws PlatformNotSupportedException.
+                }
+            }
+        }
+
     }   // End of class FoldersEvents_EventProvider
 }

@@ -216,5 +216,34 @@ namespace Microsoft.Office.Interop.Outlook
 			typeof(object).GetMethod ("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke (this, null);
 			GC.SuppressFinalize(this);
 		}
+
+		~InspectorEvents_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int cnt = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < cnt; i++)
+					{
+						InspectorEvents_SinkHelper EvSink = (InspectorEvents_SinkHelper) (m_aEventSinkHelpers [i]);
+						m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject (m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (Exception)
+			{
+				// No exception may leave a finalizer: on the finalizer thread it ends the process,
+				// and off Windows ReleaseComObject throws PlatformNotSupportedException.
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
 	}
 }

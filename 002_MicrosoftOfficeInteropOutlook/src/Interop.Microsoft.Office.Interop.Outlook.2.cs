@@ -739,6 +739,29 @@ namespace Microsoft.Office.Interop.Outlook {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
+
+        ~OlkTimeZoneControlEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < cnt; index++) {
+                        Microsoft.Office.Interop.Outlook.OlkTimeZoneControlEvents_SinkHelper helper = ((Microsoft.Office.Interop.Outlook.OlkTimeZoneControlEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+                // No exception may leave a finalizer: on the finalizer thread it ends the process,
+                // and off Windows ReleaseComObject throws PlatformNotSupportedException.
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
     
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -578,6 +578,27 @@ namespace Microsoft.Office.Interop.Outlook {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
+
+        ~OlkContactPhotoEvents_EventProvider() {
+            lock (this) {
+                try {
+                    if (this.m_ConnectionPoint != null) {
+                        int cnt = this.m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < cnt; i++) {
+                            OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                        }
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                        this.m_ConnectionPoint = null;
+                        this.m_aEventSinkHelpers = null;
+                    }
+                }
+                catch (System.Exception) {
+                    // No exception may leave a finalizer: on the finalizer thread it ends the process,
+                    // and off Windows ReleaseComObject throws PlatformNotSupportedException.
+                }
+            }
+        }
     }
     
     

@@ -689,6 +689,35 @@ namespace Microsoft.Office.Interop.Outlook
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
+
+        ~ExplorerEvents_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    var newSize = m_aEventSinkHelpers.Count;
+                    for (var i = 0; i < newSize; i++)
+                    {
+                        var sinkHelper = (ExplorerEvents_SinkHelper) m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (Exception)
+            {
+                // No exception may leave a finalizer: on the finalizer thread it ends the process,
+                // and off Windows ReleaseComObject throws PlatformNotSupportedException.
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
     }
 
     [TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -883,6 +912,35 @@ namespace Microsoft.Office.Interop.Outlook
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
+        }
+
+        ~MAPIFolderEvents_12_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    var newSize = m_aEventSinkHelpers.Count;
+                    for (var i = 0; i < newSize; i++)
+                    {
+                        var sinkHelper = (MAPIFolderEvents_12_SinkHelper) m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (Exception)
+            {
+                // No exception may leave a finalizer: on the finalizer thread it ends the process,
+                // and off Windows ReleaseComObject throws PlatformNotSupportedException.
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
     }
 }

@@ -354,6 +354,29 @@ namespace Microsoft.Office.Interop.Outlook {
             GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
+
+        ~ReminderCollectionEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    int tempInt = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < tempInt; i++) {
+                        ReminderCollectionEvents_SinkHelper tempInt2 = ((ReminderCollectionEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                        m_ConnectionPoint.Unadvise(tempInt2.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+                // No exception may leave a finalizer: on the finalizer thread it ends the process,
+                // and off Windows ReleaseComObject throws PlatformNotSupportedException.
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
         
         # endregion
     }
@@ -647,6 +670,29 @@ namespace Microsoft.Office.Interop.Outlook {
             // destructor
             GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
+        }
+
+        ~StoresEvents_12_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    int tempInt = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < tempInt; i++) {
+                        StoresEvents_12_SinkHelper tempInt2 = ((StoresEvents_12_SinkHelper)(m_aEventSinkHelpers[i]));
+                        m_ConnectionPoint.Unadvise(tempInt2.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+                // No exception may leave a finalizer: on the finalizer thread it ends the process,
+                // and off Windows ReleaseComObject throws PlatformNotSupportedException.
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
         }
         
         # endregion

@@ -210,6 +210,35 @@ namespace Microsoft.Office.Interop.Outlook
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
+
+		~NavigationGroupsEvents_12_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int _cnt = m_aEventSinkHelpers.Count;
+					for (int _index = 0; _index < _cnt; _index++)
+					{
+						Microsoft.Office.Interop.Outlook.NavigationGroupsEvents_12_SinkHelper _helper = (Microsoft.Office.Interop.Outlook.NavigationGroupsEvents_12_SinkHelper)m_aEventSinkHelpers[_index];
+						m_ConnectionPoint.Unadvise(_helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (System.Exception)
+			{
+				// No exception may leave a finalizer: on the finalizer thread it ends the process,
+				// and off Windows ReleaseComObject throws PlatformNotSupportedException.
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
 	}
 
 	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]

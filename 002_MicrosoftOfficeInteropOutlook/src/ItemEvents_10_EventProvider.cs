@@ -2082,5 +2082,34 @@ namespace Microsoft.Office.Interop.Outlook
             // Cleanup therefore happens once, here, and not again at collection.
             System.GC.SuppressFinalize(this);
         }
+
+        ~ItemEvents_10_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int n = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < n; i++)
+                    {
+                        ItemEvents_10_SinkHelper helper = ((ItemEvents_10_SinkHelper)(m_aEventSinkHelpers[i]));
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    // n was 1, so the list is now empty. ReleaseComObject drops
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+                // No exception may leave a finalizer: on the finalizer thread it ends the process,
+                // and off Windows ReleaseComObject throws PlatformNotSupportedException.
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 }

@@ -110,6 +110,35 @@ namespace Microsoft.Office.Interop.Outlook {
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null); 
 			// Remove this object from the Finalization queue 
 		} 
+
+		~NavigationPaneEvents_12_EventProvider()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					int Cnt = this.m_aEventSinkHelpers.Count;
+					for (int i = 0; i < Cnt; i++)
+					{
+						NavigationPaneEvents_12_SinkHelper EvSink = (NavigationPaneEvents_12_SinkHelper) this.m_aEventSinkHelpers[i];
+						this.m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+			catch (System.Exception)
+			{
+				// No exception may leave a finalizer: on the finalizer thread it ends the process,
+				// and off Windows ReleaseComObject throws PlatformNotSupportedException.
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
 		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer; 
 		private System.Collections.ArrayList m_aEventSinkHelpers;
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;

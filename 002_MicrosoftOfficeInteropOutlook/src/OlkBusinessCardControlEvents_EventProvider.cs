@@ -127,6 +127,35 @@ namespace Microsoft.Office.Interop.Outlook
             GC.SuppressFinalize(this);
         }
 
+        ~OlkBusinessCardControlEvents_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        OlkBusinessCardControlEvents_SinkHelper helper = (OlkBusinessCardControlEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+                // No exception may leave a finalizer: on the finalizer thread it ends the process,
+                // and off Windows ReleaseComObject throws PlatformNotSupportedException.
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         private void Init()
         {
             IConnectionPoint ppcp = null;

@@ -694,5 +694,28 @@ namespace Microsoft.Office.Interop.Outlook {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
+
+        ~OlkCheckBoxEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (this.m_ConnectionPoint != null) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++) {
+                        OlkCheckBoxEvents_SinkHelper sinkHelper = ((OlkCheckBoxEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+                // No exception may leave a finalizer: on the finalizer thread it ends the process,
+                // and off Windows ReleaseComObject throws PlatformNotSupportedException.
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 }

@@ -880,5 +880,34 @@ namespace Microsoft.Office.Interop.Outlook
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
+
+        ~OlkComboBoxEvents_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int tmpCount = m_aEventSinkHelpers.Count;
+                    for (int tmpIndex = 0; tmpIndex < tmpCount; tmpIndex++)
+                    {
+                        OlkComboBoxEvents_SinkHelper tmpEventSink = (OlkComboBoxEvents_SinkHelper)m_aEventSinkHelpers[tmpIndex];
+                        m_ConnectionPoint.Unadvise(tmpEventSink.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception)
+            {
+                // No exception may leave a finalizer: on the finalizer thread it ends the process,
+                // and off Windows ReleaseComObject throws PlatformNotSupportedException.
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
     }
 }

@@ -559,5 +559,32 @@ namespace Microsoft.Office.Interop.Outlook
 			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
+
+		~OlkCommandButtonEvents_EventProvider()
+		{
+			lock(this)
+			{
+				try
+				{
+					if (this.m_ConnectionPoint != null)
+					{
+						int count = this.m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; i++)
+						{
+							OlkCommandButtonEvents_SinkHelper sinkHelper = (OlkCommandButtonEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+						}
+						Marshal.ReleaseComObject(this.m_ConnectionPoint);
+						this.m_ConnectionPoint = null;
+						this.m_aEventSinkHelpers = null;
+					}
+				}
+				catch (Exception)
+				{
+					// No exception may leave a finalizer: on the finalizer thread it ends the process,
+					// and off Windows ReleaseComObject throws PlatformNotSupportedException.
+				}
+			}
+		}
 	}
 }

@@ -1105,6 +1105,35 @@ namespace Microsoft.Office.Interop.Outlook
 			System.GC.SuppressFinalize(this);
 		}
 
+		~OlkDateControlEvents_EventProvider()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int tmp_nNumSinks = m_aEventSinkHelpers.Count;
+					for (int tmp_nDx = 0; tmp_nDx < tmp_nNumSinks; tmp_nDx++)
+					{
+						OlkDateControlEvents_SinkHelper tmp_EventSink = (OlkDateControlEvents_SinkHelper) m_aEventSinkHelpers[tmp_nDx];
+						m_ConnectionPoint.Unadvise(tmp_EventSink.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (Exception)
+			{
+				// No exception may leave a finalizer: on the finalizer thread it ends the process,
+				// and off Windows ReleaseComObject throws PlatformNotSupportedException.
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+
 		//---------------------------------------------------
 		IConnectionPointContainer m_ConnectionPointContainer;
 

@@ -749,5 +749,34 @@ namespace Microsoft.Office.Interop.Outlook
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
+
+        ~OlkOptionButtonEvents_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int cnt = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < cnt; index++)
+                    {
+                        OlkOptionButtonEvents_SinkHelper eventSinkHelper = ((OlkOptionButtonEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            catch (Exception)
+            {
+                // No exception may leave a finalizer: on the finalizer thread it ends the process,
+                // and off Windows ReleaseComObject throws PlatformNotSupportedException.
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 }

@@ -851,6 +851,35 @@ namespace Microsoft.Office.Interop.Outlook
 			GC.SuppressFinalize(this);
 		}
 
+		~OlkTextBoxEvents_EventProvider()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (this.m_ConnectionPoint != null)
+				{
+					int count = this.m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						OlkTextBoxEvents_SinkHelper olkTextBoxEvents_SinkHelper = (OlkTextBoxEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+						this.m_ConnectionPoint.Unadvise(olkTextBoxEvents_SinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(this.m_ConnectionPoint);
+					this.m_ConnectionPoint = null;
+					this.m_aEventSinkHelpers = null;
+				}
+			}
+			catch (Exception)
+			{
+				// No exception may leave a finalizer: on the finalizer thread it ends the process,
+				// and off Windows ReleaseComObject throws PlatformNotSupportedException.
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
+
 		private ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 
 		private ArrayList m_aEventSinkHelpers;

@@ -861,4 +861,33 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
         typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
         GC.SuppressFinalize(this);
     }
+
+    ~OlkTimeControlEvents_EventProvider()
+    {
+        Monitor.Enter(this);
+        try
+        {
+            if (m_ConnectionPoint != null)
+            {
+                int count = m_aEventSinkHelpers.Count;
+                for (int num = 0; num < count; num++)
+                {
+                    OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[num];
+                    m_ConnectionPoint.Unadvise(olkTimeControlEvents_SinkHelper.m_dwCookie);
+                }
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+        catch (Exception)
+        {
+            // No exception may leave a finalizer: on the finalizer thread it ends the process,
+            // and off Windows ReleaseComObject throws PlatformNotSupportedException.
+        }
+        finally
+        {
+            Monitor.Exit(this);
+        }
+    }
 }

@@ -200,6 +200,35 @@ namespace Microsoft.Office.Interop.Outlook {
 			// Remove this object from the Finalization queue 
 			GC.SuppressFinalize(this); 
 		} 
+
+		~OutlookBarShortcutsEvents_EventProvider()
+		{
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int Cnt = m_aEventSinkHelpers.Count;
+					for (int i = 0; i < Cnt; i++)
+					{
+						OutlookBarShortcutsEvents_SinkHelper EvSink = (OutlookBarShortcutsEvents_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(EvSink.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			catch (System.Exception)
+			{
+				// No exception may leave a finalizer: on the finalizer thread it ends the process,
+				// and off Windows ReleaseComObject throws PlatformNotSupportedException.
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
+		}
 		
 		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
 		private System.Collections.ArrayList m_aEventSinkHelpers;

@@ -155,6 +155,22 @@ namespace OutlookEvents.Tests
         }
 
         [Fact]
+        public void ReleaseUnadvisesEverySinkOfTheProvidersItMade()
+        {
+            StandInConnectionPoint point = server.PointOf(typeof(ApplicationEvents_11));
+            ApplicationEvents_11_Event application = server.Connect<ApplicationEvents_11_Event>();
+            application.add_Quit(() => log.Add("quit"));
+            application.add_Startup(() => log.Add("startup"));
+
+            server.Release();
+
+            Assert.Equal(0, point.Count);
+            Raise(typeof(ApplicationEvents_11), "Quit");
+            Raise(typeof(ApplicationEvents_11), "Startup");
+            Assert.Empty(log);
+        }
+
+        [Fact]
         public void NavigationAndShortcutEvents()
         {
             NavigationModule module = Some<NavigationModule>();
