@@ -237,7 +237,7 @@ public class LongestSequence
             // remove one more element to prevent the buffer overrun
             resultBuffer = new int[Bsize + 1];
 
-            BinaryReader br = new BinaryReader(new FileStream(filename, FileMode.Open, FileAccess.Read));
+            using BinaryReader br = new BinaryReader(new FileStream(filename, FileMode.Open, FileAccess.Read));
 
             byte[] stringbuffer = new byte[BlockCount + 1];
             while (pos <= fi.Length)
@@ -254,7 +254,7 @@ public class LongestSequence
 
         // for small files only
         byte[] sBuffer;
-        BinaryReader br2 = new BinaryReader(new FileStream(filename, FileMode.Open, FileAccess.Read));
+        using BinaryReader br2 = new BinaryReader(new FileStream(filename, FileMode.Open, FileAccess.Read));
 
         sBuffer = br2.ReadBytes((int)fi.Length);
         resultBuffer = new int[sBuffer.Length + 1];
@@ -311,8 +311,8 @@ public class LongestSequence
         long pos = 0, EditDClient = 0;
 
 
-        BinaryReader br1 = new BinaryReader(new FileStream(file1, FileMode.Open));
-        BinaryReader br2 = new BinaryReader(new FileStream(file2, FileMode.Open));
+        using BinaryReader br1 = new BinaryReader(new FileStream(file1, FileMode.Open, FileAccess.Read));
+        using BinaryReader br2 = new BinaryReader(new FileStream(file2, FileMode.Open, FileAccess.Read));
         FileInfo fi1 = new FileInfo(file1);
         FileInfo fi2 = new FileInfo(file2);
         long TmpLength = Math.Min(fi1.Length, fi2.Length);
@@ -341,8 +341,8 @@ public class LongestSequence
         long pos = 0, EditDClient = 0;
 
 
-        BinaryReader br1 = new BinaryReader(new FileStream(file1, FileMode.Open, FileAccess.ReadWrite));
-        BinaryReader br2 = new BinaryReader(new FileStream(file2, FileMode.Open, FileAccess.ReadWrite));
+        using BinaryReader br1 = new BinaryReader(new FileStream(file1, FileMode.Open, FileAccess.Read));
+        using BinaryReader br2 = new BinaryReader(new FileStream(file2, FileMode.Open, FileAccess.Read));
         FileInfo fi1 = new FileInfo(file1);
         FileInfo fi2 = new FileInfo(file2);
         long TmpLength = Math.Min(fi1.Length, fi2.Length);
@@ -365,14 +365,14 @@ public class LongestSequence
             {
                 br1.BaseStream.Position += Bsize;
                 br2.BaseStream.Position += Bsize;
-                pos = pos + Bsize;
+                pos = pos + Math.Min(Bsize, Math.Max(fi1.Length, fi2.Length) - pos);
                
             }
             items++;
             }
         // Example: with 25 blocks, blocks 0, 10 and 20 are compared and their summed distance is
-        // multiplied by 25 / 10 + 1 = 3.
-        EditDClient *= items / jump + 1;
+        // scaled by 25 blocks for the (25 - 1) / 10 + 1 = 3 compared.
+        EditDClient = EditDClient * items / ((items - 1) / jump + 1);
         EditDClient += Math.Max(fi1.Length, fi2.Length) - pos;
 
         br1.Close(); br2.Close();

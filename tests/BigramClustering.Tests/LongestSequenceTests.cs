@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace BigramClustering.Tests
@@ -58,6 +59,22 @@ namespace BigramClustering.Tests
             Assert.True(LongestSequence.CachedSim.ContainsKey(a.Filename + b.Filename));
             // the memo hands back the score it computed, not a rounded one
             Assert.Equal(0.99, LongestSequence.GetSimilarity(a, b), 10);
+        }
+
+        [Fact]
+        public void SampledSimilarityScalesToEveryBlock()
+        {
+            using TestFiles files = new TestFiles();
+            byte[] content = files.RandomBytes(30000);
+            LongestSequence.CachedSim = new Dictionary<string, double>();
+            EditDistanceInCluster Edit(string name, byte[] c) => new EditDistanceInCluster { Filename = files.Write(name, c), Filesize = c.Length };
+
+            // the last 5000 bytes lie in a skipped block: nothing is left past it
+            EditDistanceInCluster whole = Edit("whole", content[..15000]);
+            Assert.Equal(1.0, LongestSequence.GetSimilarity(whole, Edit("copy", content[..15000])), 10);
+            // block 0 of 3 is compared: its 10 changes stand for all 30
+            byte[] changed = TestFiles.Changed(content, Enumerable.Range(0, 30).Select(i => i * 1000).ToArray());
+            Assert.Equal(0.997, LongestSequence.GetSimilarity(Edit("a", content), Edit("b", changed)), 10);
         }
     }
 }
