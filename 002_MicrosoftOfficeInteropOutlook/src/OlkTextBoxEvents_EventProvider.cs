@@ -848,6 +848,7 @@ namespace Microsoft.Office.Interop.Outlook
 
 		public void Dispose()
 		{
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 

@@ -124,6 +124,9 @@ namespace OutlookEvents.Tests
             }
             // one sink is still advised for each event's kept handler
             Assert.Equal(events.Count, point.Count);
+            // releasing the object disposes the provider, which unadvises them all
+            server.Release();
+            Assert.Equal(0, point.Count);
         }
     }
 }
