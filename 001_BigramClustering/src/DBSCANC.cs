@@ -6,8 +6,6 @@
  */
 using System.Collections;
 
-using BigramClustering;
-
 namespace BigramClustering
 {
 public class DBSCANC

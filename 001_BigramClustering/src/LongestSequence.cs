@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using System.IO;
-using BigramClustering;
 
 namespace BigramClustering
 {
@@ -210,7 +209,7 @@ public class LongestSequence
             return val2;
         if (val3 <= val2 & val3 <= val1)
             return val3;
-        return new int();
+        return 0;
     }
 
     /// <summary>
@@ -243,8 +242,7 @@ public class LongestSequence
             while (pos <= fi.Length)
             {
                 stringbuffer = br.ReadBytes(BlockCount);
-                int HashSum = HashBuffer(stringbuffer);
-                resultBuffer[index] = HashSum;
+                resultBuffer[index] = HashBuffer(stringbuffer);
                 pos = pos + BlockCount;
                 index = index + 1;
             }
@@ -260,7 +258,7 @@ public class LongestSequence
         resultBuffer = new int[sBuffer.Length + 1];
         for (index = 0; index <= sBuffer.Length - 1; index += 1)
         {
-            resultBuffer[index] = (int)sBuffer[index].GetHashCode();
+            resultBuffer[index] = sBuffer[index].GetHashCode();
         }
 
         br2.Close();
@@ -308,28 +306,28 @@ public class LongestSequence
     /// </summary>
     static int GetBufferedEditDistance(string file1, string file2)
     {
-        long pos = 0, EditDClient = 0;
+        long pos = 0, TotalDistance = 0;
 
 
         using BinaryReader br1 = new BinaryReader(new FileStream(file1, FileMode.Open, FileAccess.Read));
         using BinaryReader br2 = new BinaryReader(new FileStream(file2, FileMode.Open, FileAccess.Read));
         FileInfo fi1 = new FileInfo(file1);
         FileInfo fi2 = new FileInfo(file2);
-        long TmpLength = Math.Min(fi1.Length, fi2.Length);
+        long ShorterLength = Math.Min(fi1.Length, fi2.Length);
         pos = 0;
-        EditDClient = 0;
-        while (pos < TmpLength)
+        TotalDistance = 0;
+        while (pos < ShorterLength)
         {
             byte[] sBuffer1 = br1.ReadBytes(Bsize);
             byte[] sBuffer2 = br2.ReadBytes(Bsize);
 
-            EditDClient += GetEditDistance2(sBuffer1, sBuffer2);   
+            TotalDistance += GetEditDistance2(sBuffer1, sBuffer2);   
             pos = pos + Math.Min(Bsize, Math.Max(sBuffer1.Length, sBuffer2.Length));
         }
-        EditDClient += Math.Max(fi1.Length, fi2.Length) - pos; 
+        TotalDistance += Math.Max(fi1.Length, fi2.Length) - pos; 
 
         br1.Close(); br2.Close();
-        return (int)EditDClient;
+        return (int)TotalDistance;
     }
 
     /// <summary>
@@ -338,26 +336,26 @@ public class LongestSequence
     /// </summary>
     static int GetBufferedEditDistance2(string file1, string file2)
     {
-        long pos = 0, EditDClient = 0;
+        long pos = 0, TotalDistance = 0;
 
 
         using BinaryReader br1 = new BinaryReader(new FileStream(file1, FileMode.Open, FileAccess.Read));
         using BinaryReader br2 = new BinaryReader(new FileStream(file2, FileMode.Open, FileAccess.Read));
         FileInfo fi1 = new FileInfo(file1);
         FileInfo fi2 = new FileInfo(file2);
-        long TmpLength = Math.Min(fi1.Length, fi2.Length);
+        long ShorterLength = Math.Min(fi1.Length, fi2.Length);
         pos = 0;
-        EditDClient = 0;
+        TotalDistance = 0;
         int jump = 10;
         int items = 0;
-        while (pos < TmpLength)
+        while (pos < ShorterLength)
         {
 
             if (items % jump == 0)
             {
                 byte[] sBuffer1 = br1.ReadBytes(Bsize);
                 byte[] sBuffer2 = br2.ReadBytes(Bsize);
-                EditDClient += GetEditDistance2(sBuffer1, sBuffer2);
+                TotalDistance += GetEditDistance2(sBuffer1, sBuffer2);
                 pos = pos + Math.Min(Bsize, Math.Max(sBuffer1.Length, sBuffer2.Length));
 
             }
@@ -372,11 +370,11 @@ public class LongestSequence
             }
         // Example: with 25 blocks, blocks 0, 10 and 20 are compared and their summed distance is
         // scaled by 25 blocks for the (25 - 1) / 10 + 1 = 3 compared.
-        EditDClient = EditDClient * items / ((items - 1) / jump + 1);
-        EditDClient += Math.Max(fi1.Length, fi2.Length) - pos;
+        TotalDistance = TotalDistance * items / ((items - 1) / jump + 1);
+        TotalDistance += Math.Max(fi1.Length, fi2.Length) - pos;
 
         br1.Close(); br2.Close();
-        return (int)EditDClient;
+        return (int)TotalDistance;
     }
     /// <summary>
     /// Memo of similarity keyed by the two filenames joined in call order, so (a, b) and (b, a) are
@@ -393,14 +391,14 @@ public class LongestSequence
             return CachedSim[file1+file2]; 
         }
         double result;
-        long mClSize = fileC1.Filesize;
-        long nClSize = fileC2.Filesize;
+        long size1 = fileC1.Filesize;
+        long size2 = fileC2.Filesize;
         // The divisor is the larger file size capped at 10000, so for bigger files a distance
         // above 10000 drives the score negative.
-        long TmpLength = Math.Min(Bsize, Math.Max(mClSize, nClSize));
+        long CappedLength = Math.Min(Bsize, Math.Max(size1, size2));
 
         // Example: sizes 8000 and 9000 with distance 2500 give 1 - 2500 / 9000, about 0.72.
-        result = 1 - (double) GetBufferedEditDistance2(file1, file2) /(double) TmpLength;
+        result = 1 - (double) GetBufferedEditDistance2(file1, file2) / CappedLength;
         if (result > 1) result = 0;
 
         CachedSim.Add(file1 + file2, result);

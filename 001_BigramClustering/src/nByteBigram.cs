@@ -43,18 +43,18 @@ namespace BigramClustering
 
                 Array.Copy(ReadBuffer, 0, BytegramBuffer, (j == 0 ? 0 : n - 1), ReadBuffer.Length);
                 if (j>0) Array.Copy(CarryBuffer, 0, BytegramBuffer, 0, n - 1);
-                decimal test = 0;
+                decimal gram = 0;
                 for (int i = 0; i <= BytegramBuffer.Length - n; i += 1)
                 {
-                    test = 0;
+                    gram = 0;
                     for (int k =0;k<=n-1;k+=1)
                     {
                         // Each gram is read as a big-endian base-256 number, so for n = 2 the
                         // bytes 1 and 2 encode as 1 * 256 + 2 = 258.
-                        test += (decimal)(BytegramBuffer[i%BytegramBuffer.Length + k] * Math.Pow(256, (n-1-k)));
+                        gram += (decimal)(BytegramBuffer[i%BytegramBuffer.Length + k] * Math.Pow(256, (n-1-k)));
                     }
                     
-                    AddByteGram(test);
+                    AddByteGram(gram);
                 }
                 // use the previous last item because the string can be broken into over 2 blocks
                 if (j < (fs.Length - 1) / 1024) Array.Copy(BytegramBuffer, BytegramBuffer.Length - n+1,CarryBuffer,0, n - 1);
@@ -83,14 +83,14 @@ namespace BigramClustering
             // counting grams; 1000 and 5000 bytes with MinSim 0.5 give 0.2, hence 0.
             if (mContentLength > b.mContentLength)
             {
-                if ((double)b.mContentLength / (double) mContentLength < MinSim)
+                if ((double)b.mContentLength / mContentLength < MinSim)
                 {
                     return 0;
                 }
             }
             else
             {
-                if ((double)mContentLength/(double) b.mContentLength < MinSim)
+                if ((double)mContentLength/b.mContentLength < MinSim)
                 {
                     return 0;
                 }
@@ -155,6 +155,6 @@ namespace BigramClustering
         /// </summary>
         Dictionary<decimal, int> mnBytegramCount;
         long mContentLength;
-        int n; // number of grams
+        int n; // number of bytes in a gram
     }
 }
