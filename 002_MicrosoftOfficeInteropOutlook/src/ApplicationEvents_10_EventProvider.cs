@@ -19,7 +19,7 @@ namespace Microsoft.Office.Interop.Outlook
 			IConnectionPoint pCP = null;
 			System.Guid guid = new System.Guid(new byte[] { 0x0E, 0x30, 0x06, 0x00, 0x00, 0x00, 0x00, 0x00, 0xC0, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x46 });
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-			m_ConnectionPoint = (IConnectionPoint) pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]

@@ -12,9 +12,9 @@ namespace Microsoft.Office.Interop.Outlook {
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            Guid CLSID_FoldersEvents = new Guid(new byte[] {118,48,6,0,0,0,0,0,192,0,0,0,0,0,0,70});
+            Guid IID_FoldersEvents = new Guid(new byte[] {118,48,6,0,0,0,0,0,192,0,0,0,0,0,0,70});
 
-            m_ConnectionPointContainer.FindConnectionPoint(ref CLSID_FoldersEvents, out pConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref IID_FoldersEvents, out pConnectionPoint);
             m_ConnectionPoint = pConnectionPoint as System.Runtime.InteropServices.ComTypes.IConnectionPoint;
 
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -42,14 +42,14 @@ namespace Microsoft.Office.Interop.Outlook {
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int group0002_count = m_aEventSinkHelpers.Count;
-                    for (int group0002_index = 0;   group0002_index < group0002_count ; group0002_index++)   {
-                        FoldersEvents_SinkHelper Helper = (FoldersEvents_SinkHelper) m_aEventSinkHelpers[group0002_index];
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0;   index < count ; index++)   {
+                        FoldersEvents_SinkHelper Helper = (FoldersEvents_SinkHelper) m_aEventSinkHelpers[index];
                         if (null != Helper.m_FolderAddDelegate && Helper.m_FolderAddDelegate.Equals(Handler)) {
                             {
-                                m_aEventSinkHelpers.RemoveAt(group0002_index);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(Helper.m_dwCookie);
-                                if (group0002_count > 1) break ;
+                                if (count > 1) break ;
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
@@ -80,14 +80,14 @@ namespace Microsoft.Office.Interop.Outlook {
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int group0002_count = m_aEventSinkHelpers.Count;
-                    for (int group0002_index = 0;   group0002_index < group0002_count ; group0002_index++)   {
-                        FoldersEvents_SinkHelper Helper = (FoldersEvents_SinkHelper) m_aEventSinkHelpers[group0002_index];
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0;   index < count ; index++)   {
+                        FoldersEvents_SinkHelper Helper = (FoldersEvents_SinkHelper) m_aEventSinkHelpers[index];
                         if (null != Helper.m_FolderChangeDelegate && Helper.m_FolderChangeDelegate.Equals(Handler)) {
                             {
-                                m_aEventSinkHelpers.RemoveAt(group0002_index);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(Helper.m_dwCookie);
-                                if (group0002_count > 1) break ;
+                                if (count > 1) break ;
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
@@ -118,14 +118,14 @@ namespace Microsoft.Office.Interop.Outlook {
             {
                 if (m_aEventSinkHelpers != null)
                 {
-                    int group0002_count = m_aEventSinkHelpers.Count;
-                    for (int group0002_index = 0;   group0002_index < group0002_count ; group0002_index++)   {
-                        FoldersEvents_SinkHelper Helper = (FoldersEvents_SinkHelper) m_aEventSinkHelpers[group0002_index];
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0;   index < count ; index++)   {
+                        FoldersEvents_SinkHelper Helper = (FoldersEvents_SinkHelper) m_aEventSinkHelpers[index];
                         if (null != Helper.m_FolderRemoveDelegate && Helper.m_FolderRemoveDelegate.Equals(Handler)) {
                             {
-                                m_aEventSinkHelpers.RemoveAt(group0002_index);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(Helper.m_dwCookie);
-                                if (group0002_count > 1) break ;
+                                if (count > 1) break ;
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
@@ -155,10 +155,10 @@ namespace Microsoft.Office.Interop.Outlook {
                 {
                     if (m_ConnectionPoint != null)
                     {
-                        int group0002_count = m_aEventSinkHelpers.Count;
-                        for (int group0002_index = 0; group0002_index < group0002_count; group0002_index++)
+                        int count = m_aEventSinkHelpers.Count;
+                        for (int index = 0; index < count; index++)
                         {
-                            FoldersEvents_SinkHelper Helper = (FoldersEvents_SinkHelper) m_aEventSinkHelpers[group0002_index];
+                            FoldersEvents_SinkHelper Helper = (FoldersEvents_SinkHelper) m_aEventSinkHelpers[index];
                             m_ConnectionPoint.Unadvise(Helper.m_dwCookie);
                         }
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);

@@ -13,7 +13,7 @@ namespace Microsoft.Office.Interop.Outlook {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             System.Guid g1 = new System.Guid(new byte[] { 104, 115, 6, 0, 0, 0, 0, 0, 192, 0, 0, 0, 0, 0, 0, 70 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g1, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -183,11 +183,11 @@ namespace Microsoft.Office.Interop.Outlook {
                     int cnt = this.m_aEventSinkHelpers.Count;
                     int i = 0;
                     for (; i < cnt; i = (i + 1)) {
-                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((tmp.m_ClickDelegate != null) 
-                                    && tmp.m_ClickDelegate.Equals(handler))) {
+                        OlkContactPhotoEvents_SinkHelper helper = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((helper.m_ClickDelegate != null) 
+                                    && helper.m_ClickDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if ((cnt == 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -220,11 +220,11 @@ namespace Microsoft.Office.Interop.Outlook {
                     int cnt = this.m_aEventSinkHelpers.Count;
                     int i = 0;
                     for (; i < cnt; i = (i + 1)) {
-                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((tmp.m_DoubleClickDelegate != null) 
-                                    && tmp.m_DoubleClickDelegate.Equals(handler))) {
+                        OlkContactPhotoEvents_SinkHelper helper = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((helper.m_DoubleClickDelegate != null) 
+                                    && helper.m_DoubleClickDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if ((cnt == 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -257,11 +257,11 @@ namespace Microsoft.Office.Interop.Outlook {
                     int cnt = this.m_aEventSinkHelpers.Count;
                     int i = 0;
                     for (; i < cnt; i = (i + 1)) {
-                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((tmp.m_MouseDownDelegate != null) 
-                                    && tmp.m_MouseDownDelegate.Equals(handler))) {
+                        OlkContactPhotoEvents_SinkHelper helper = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((helper.m_MouseDownDelegate != null) 
+                                    && helper.m_MouseDownDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if ((cnt == 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -294,11 +294,11 @@ namespace Microsoft.Office.Interop.Outlook {
                     int cnt = this.m_aEventSinkHelpers.Count;
                     int i = 0;
                     for (; i < cnt; i = (i + 1)) {
-                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((tmp.m_MouseMoveDelegate != null) 
-                                    && tmp.m_MouseMoveDelegate.Equals(handler))) {
+                        OlkContactPhotoEvents_SinkHelper helper = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((helper.m_MouseMoveDelegate != null) 
+                                    && helper.m_MouseMoveDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if ((cnt == 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -331,11 +331,11 @@ namespace Microsoft.Office.Interop.Outlook {
                     int cnt = this.m_aEventSinkHelpers.Count;
                     int i = 0;
                     for (; i < cnt; i = (i + 1)) {
-                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((tmp.m_MouseUpDelegate != null) 
-                                    && tmp.m_MouseUpDelegate.Equals(handler))) {
+                        OlkContactPhotoEvents_SinkHelper helper = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((helper.m_MouseUpDelegate != null) 
+                                    && helper.m_MouseUpDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if ((cnt == 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -368,11 +368,11 @@ namespace Microsoft.Office.Interop.Outlook {
                     int cnt = this.m_aEventSinkHelpers.Count;
                     int i = 0;
                     for (; i < cnt; i = (i + 1)) {
-                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((tmp.m_EnterDelegate != null) 
-                                    && tmp.m_EnterDelegate.Equals(handler))) {
+                        OlkContactPhotoEvents_SinkHelper helper = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((helper.m_EnterDelegate != null) 
+                                    && helper.m_EnterDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if ((cnt == 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -405,11 +405,11 @@ namespace Microsoft.Office.Interop.Outlook {
                     int cnt = this.m_aEventSinkHelpers.Count;
                     int i = 0;
                     for (; i < cnt; i = (i + 1)) {
-                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((tmp.m_ExitDelegate != null) 
-                                    && tmp.m_ExitDelegate.Equals(handler))) {
+                        OlkContactPhotoEvents_SinkHelper helper = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((helper.m_ExitDelegate != null) 
+                                    && helper.m_ExitDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if ((cnt == 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -442,11 +442,11 @@ namespace Microsoft.Office.Interop.Outlook {
                     int cnt = this.m_aEventSinkHelpers.Count;
                     int i = 0;
                     for (; i < cnt; i = (i + 1)) {
-                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((tmp.m_KeyDownDelegate != null) 
-                                    && tmp.m_KeyDownDelegate.Equals(handler))) {
+                        OlkContactPhotoEvents_SinkHelper helper = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((helper.m_KeyDownDelegate != null) 
+                                    && helper.m_KeyDownDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if ((cnt == 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -479,11 +479,11 @@ namespace Microsoft.Office.Interop.Outlook {
                     int cnt = this.m_aEventSinkHelpers.Count;
                     int i = 0;
                     for (; i < cnt; i = (i + 1)) {
-                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((tmp.m_KeyPressDelegate != null) 
-                                    && tmp.m_KeyPressDelegate.Equals(handler))) {
+                        OlkContactPhotoEvents_SinkHelper helper = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((helper.m_KeyPressDelegate != null) 
+                                    && helper.m_KeyPressDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if ((cnt == 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -516,11 +516,11 @@ namespace Microsoft.Office.Interop.Outlook {
                     int cnt = this.m_aEventSinkHelpers.Count;
                     int i = 0;
                     for (; i < cnt; i = (i + 1)) {
-                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((tmp.m_KeyUpDelegate != null) 
-                                    && tmp.m_KeyUpDelegate.Equals(handler))) {
+                        OlkContactPhotoEvents_SinkHelper helper = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((helper.m_KeyUpDelegate != null) 
+                                    && helper.m_KeyUpDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if ((cnt == 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -553,11 +553,11 @@ namespace Microsoft.Office.Interop.Outlook {
                     int cnt = this.m_aEventSinkHelpers.Count;
                     int i = 0;
                     for (; i < cnt; i = (i + 1)) {
-                        OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                        if (((tmp.m_ChangeDelegate != null) 
-                                    && tmp.m_ChangeDelegate.Equals(handler))) {
+                        OlkContactPhotoEvents_SinkHelper helper = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        if (((helper.m_ChangeDelegate != null) 
+                                    && helper.m_ChangeDelegate.Equals(handler))) {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if ((cnt == 1)) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                                 this.m_ConnectionPoint = null;
@@ -585,8 +585,8 @@ namespace Microsoft.Office.Interop.Outlook {
                     if (this.m_ConnectionPoint != null) {
                         int cnt = this.m_aEventSinkHelpers.Count;
                         for (int i = 0; i < cnt; i++) {
-                            OlkContactPhotoEvents_SinkHelper tmp = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
-                            this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                            OlkContactPhotoEvents_SinkHelper helper = ((OlkContactPhotoEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         }
                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                         this.m_ConnectionPoint = null;

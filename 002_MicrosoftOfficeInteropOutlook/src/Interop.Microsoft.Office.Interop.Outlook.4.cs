@@ -244,9 +244,9 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    var newSize = m_aEventSinkHelpers.Count;
+                    var count = m_aEventSinkHelpers.Count;
                     var i = 0;
-                    if (0 < newSize)
+                    if (0 < count)
                     {
                         do
                         {
@@ -255,7 +255,7 @@ namespace Microsoft.Office.Interop.Outlook
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                                if (1 < newSize)
+                                if (1 < count)
                                 {
                                     break;
                                 }
@@ -265,7 +265,7 @@ namespace Microsoft.Office.Interop.Outlook
                                 break;
                             }
                             i++;
-                        } while (i < newSize);
+                        } while (i < count);
                     }
                 }
             }
@@ -302,9 +302,9 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    var newSize = m_aEventSinkHelpers.Count;
+                    var count = m_aEventSinkHelpers.Count;
                     var i = 0;
-                    if (0 < newSize)
+                    if (0 < count)
                     {
                         do
                         {
@@ -313,7 +313,7 @@ namespace Microsoft.Office.Interop.Outlook
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                                if (1 < newSize)
+                                if (1 < count)
                                 {
                                     break;
                                 }
@@ -323,7 +323,7 @@ namespace Microsoft.Office.Interop.Outlook
                                 break;
                             }
                             i++;
-                        } while (i < newSize);
+                        } while (i < count);
                     }
                 }
             }
@@ -360,9 +360,9 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    var newSize = m_aEventSinkHelpers.Count;
+                    var count = m_aEventSinkHelpers.Count;
                     var i = 0;
-                    if (0 < newSize)
+                    if (0 < count)
                     {
                         do
                         {
@@ -371,7 +371,7 @@ namespace Microsoft.Office.Interop.Outlook
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                                if (1 < newSize)
+                                if (1 < count)
                                 {
                                     break;
                                 }
@@ -381,7 +381,7 @@ namespace Microsoft.Office.Interop.Outlook
                                 break;
                             }
                             i++;
-                        } while (i < newSize);
+                        } while (i < count);
                     }
                 }
             }
@@ -418,9 +418,9 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    var newSize = m_aEventSinkHelpers.Count;
+                    var count = m_aEventSinkHelpers.Count;
                     var i = 0;
-                    if (0 < newSize)
+                    if (0 < count)
                     {
                         do
                         {
@@ -429,7 +429,7 @@ namespace Microsoft.Office.Interop.Outlook
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                                if (1 < newSize)
+                                if (1 < count)
                                 {
                                     break;
                                 }
@@ -439,7 +439,7 @@ namespace Microsoft.Office.Interop.Outlook
                                 break;
                             }
                             i++;
-                        } while (i < newSize);
+                        } while (i < count);
                     }
                 }
             }
@@ -476,9 +476,9 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    var newSize = m_aEventSinkHelpers.Count;
+                    var count = m_aEventSinkHelpers.Count;
                     var i = 0;
-                    if (0 < newSize)
+                    if (0 < count)
                     {
                         do
                         {
@@ -487,7 +487,7 @@ namespace Microsoft.Office.Interop.Outlook
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                                if (1 < newSize)
+                                if (1 < count)
                                 {
                                     break;
                                 }
@@ -497,7 +497,7 @@ namespace Microsoft.Office.Interop.Outlook
                                 break;
                             }
                             i++;
-                        } while (i < newSize);
+                        } while (i < count);
                     }
                 }
             }
@@ -534,9 +534,9 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    var newSize = m_aEventSinkHelpers.Count;
+                    var count = m_aEventSinkHelpers.Count;
                     var i = 0;
-                    if (0 < newSize)
+                    if (0 < count)
                     {
                         do
                         {
@@ -545,7 +545,7 @@ namespace Microsoft.Office.Interop.Outlook
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                                if (1 < newSize)
+                                if (1 < count)
                                 {
                                     break;
                                 }
@@ -555,7 +555,7 @@ namespace Microsoft.Office.Interop.Outlook
                                 break;
                             }
                             i++;
-                        } while (i < newSize);
+                        } while (i < count);
                     }
                 }
             }
@@ -592,9 +592,9 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    var newSize = m_aEventSinkHelpers.Count;
+                    var count = m_aEventSinkHelpers.Count;
                     var i = 0;
-                    if (0 < newSize)
+                    if (0 < count)
                     {
                         do
                         {
@@ -603,7 +603,7 @@ namespace Microsoft.Office.Interop.Outlook
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                                if (1 < newSize)
+                                if (1 < count)
                                 {
                                     break;
                                 }
@@ -613,7 +613,7 @@ namespace Microsoft.Office.Interop.Outlook
                                 break;
                             }
                             i++;
-                        } while (i < newSize);
+                        } while (i < count);
                     }
                 }
             }
@@ -650,9 +650,9 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    var newSize = m_aEventSinkHelpers.Count;
+                    var count = m_aEventSinkHelpers.Count;
                     var i = 0;
-                    if (0 < newSize)
+                    if (0 < count)
                     {
                         do
                         {
@@ -661,7 +661,7 @@ namespace Microsoft.Office.Interop.Outlook
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                                if (1 < newSize)
+                                if (1 < count)
                                 {
                                     break;
                                 }
@@ -671,7 +671,7 @@ namespace Microsoft.Office.Interop.Outlook
                                 break;
                             }
                             i++;
-                        } while (i < newSize);
+                        } while (i < count);
                     }
                 }
             }
@@ -697,8 +697,8 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 if (m_ConnectionPoint != null)
                 {
-                    var newSize = m_aEventSinkHelpers.Count;
-                    for (var i = 0; i < newSize; i++)
+                    var count = m_aEventSinkHelpers.Count;
+                    for (var i = 0; i < count; i++)
                     {
                         var sinkHelper = (ExplorerEvents_SinkHelper) m_aEventSinkHelpers[i];
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -816,9 +816,9 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    var newSize = m_aEventSinkHelpers.Count;
+                    var count = m_aEventSinkHelpers.Count;
                     var i = 0;
-                    if (0 < newSize)
+                    if (0 < count)
                     {
                         do
                         {
@@ -827,7 +827,7 @@ namespace Microsoft.Office.Interop.Outlook
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                                if (1 < newSize)
+                                if (1 < count)
                                 {
                                     break;
                                 }
@@ -837,7 +837,7 @@ namespace Microsoft.Office.Interop.Outlook
                                 break;
                             }
                             i++;
-                        } while (i < newSize);
+                        } while (i < count);
                     }
                 }
             }
@@ -874,9 +874,9 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 if (null != m_aEventSinkHelpers)
                 {
-                    var newSize = m_aEventSinkHelpers.Count;
+                    var count = m_aEventSinkHelpers.Count;
                     var i = 0;
-                    if (0 < newSize)
+                    if (0 < count)
                     {
                         do
                         {
@@ -885,7 +885,7 @@ namespace Microsoft.Office.Interop.Outlook
                             {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                                if (1 < newSize)
+                                if (1 < count)
                                 {
                                     break;
                                 }
@@ -895,7 +895,7 @@ namespace Microsoft.Office.Interop.Outlook
                                 break;
                             }
                             i++;
-                        } while (i < newSize);
+                        } while (i < count);
                     }
                 }
             }
@@ -921,8 +921,8 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 if (m_ConnectionPoint != null)
                 {
-                    var newSize = m_aEventSinkHelpers.Count;
-                    for (var i = 0; i < newSize; i++)
+                    var count = m_aEventSinkHelpers.Count;
+                    for (var i = 0; i < count; i++)
                     {
                         var sinkHelper = (MAPIFolderEvents_12_SinkHelper) m_aEventSinkHelpers[i];
                         m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

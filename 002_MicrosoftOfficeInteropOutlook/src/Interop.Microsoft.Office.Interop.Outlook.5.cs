@@ -55,9 +55,9 @@ namespace Microsoft.Office.Interop.Outlook {
                     Init();
                 }
                 ReminderCollectionEvents_SinkHelper eventSinkHelper = new ReminderCollectionEvents_SinkHelper();
-                int tempInt = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out tempInt);
-                eventSinkHelper.m_dwCookie = tempInt;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_BeforeReminderShowDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -70,15 +70,15 @@ namespace Microsoft.Office.Interop.Outlook {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tempInt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempInt; i++) {
-                        ReminderCollectionEvents_SinkHelper tempInt2 = ((ReminderCollectionEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if ((tempInt2.m_BeforeReminderShowDelegate != null)) {
-                            if ((tempInt2.m_BeforeReminderShowDelegate.Equals(eventHandler) == true)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++) {
+                        ReminderCollectionEvents_SinkHelper sinkHelper = ((ReminderCollectionEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((sinkHelper.m_BeforeReminderShowDelegate != null)) {
+                            if ((sinkHelper.m_BeforeReminderShowDelegate.Equals(eventHandler) == true)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 // Unadvise from events
-                                m_ConnectionPoint.Unadvise(tempInt2.m_dwCookie);
-                                if ((tempInt > 1)) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if ((count > 1)) {
                                     break;
                                 }
                                 // Release the connection point
@@ -103,9 +103,9 @@ namespace Microsoft.Office.Interop.Outlook {
                     Init();
                 }
                 ReminderCollectionEvents_SinkHelper eventSinkHelper = new ReminderCollectionEvents_SinkHelper();
-                int tempInt = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out tempInt);
-                eventSinkHelper.m_dwCookie = tempInt;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_ReminderAddDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -118,15 +118,15 @@ namespace Microsoft.Office.Interop.Outlook {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tempInt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempInt; i++) {
-                        ReminderCollectionEvents_SinkHelper tempInt2 = ((ReminderCollectionEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if ((tempInt2.m_ReminderAddDelegate != null)) {
-                            if ((tempInt2.m_ReminderAddDelegate.Equals(eventHandler) == true)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++) {
+                        ReminderCollectionEvents_SinkHelper sinkHelper = ((ReminderCollectionEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((sinkHelper.m_ReminderAddDelegate != null)) {
+                            if ((sinkHelper.m_ReminderAddDelegate.Equals(eventHandler) == true)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 // Unadvise from events
-                                m_ConnectionPoint.Unadvise(tempInt2.m_dwCookie);
-                                if ((tempInt > 1)) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if ((count > 1)) {
                                     break;
                                 }
                                 // Release the connection point
@@ -151,9 +151,9 @@ namespace Microsoft.Office.Interop.Outlook {
                     Init();
                 }
                 ReminderCollectionEvents_SinkHelper eventSinkHelper = new ReminderCollectionEvents_SinkHelper();
-                int tempInt = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out tempInt);
-                eventSinkHelper.m_dwCookie = tempInt;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_ReminderChangeDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -166,15 +166,15 @@ namespace Microsoft.Office.Interop.Outlook {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tempInt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempInt; i++) {
-                        ReminderCollectionEvents_SinkHelper tempInt2 = ((ReminderCollectionEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if ((tempInt2.m_ReminderChangeDelegate != null)) {
-                            if ((tempInt2.m_ReminderChangeDelegate.Equals(eventHandler) == true)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++) {
+                        ReminderCollectionEvents_SinkHelper sinkHelper = ((ReminderCollectionEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((sinkHelper.m_ReminderChangeDelegate != null)) {
+                            if ((sinkHelper.m_ReminderChangeDelegate.Equals(eventHandler) == true)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 // Unadvise from events
-                                m_ConnectionPoint.Unadvise(tempInt2.m_dwCookie);
-                                if ((tempInt > 1)) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if ((count > 1)) {
                                     break;
                                 }
                                 // Release the connection point
@@ -199,9 +199,9 @@ namespace Microsoft.Office.Interop.Outlook {
                     Init();
                 }
                 ReminderCollectionEvents_SinkHelper eventSinkHelper = new ReminderCollectionEvents_SinkHelper();
-                int tempInt = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out tempInt);
-                eventSinkHelper.m_dwCookie = tempInt;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_ReminderFireDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -214,15 +214,15 @@ namespace Microsoft.Office.Interop.Outlook {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tempInt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempInt; i++) {
-                        ReminderCollectionEvents_SinkHelper tempInt2 = ((ReminderCollectionEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if ((tempInt2.m_ReminderFireDelegate != null)) {
-                            if ((tempInt2.m_ReminderFireDelegate.Equals(eventHandler) == true)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++) {
+                        ReminderCollectionEvents_SinkHelper sinkHelper = ((ReminderCollectionEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((sinkHelper.m_ReminderFireDelegate != null)) {
+                            if ((sinkHelper.m_ReminderFireDelegate.Equals(eventHandler) == true)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 // Unadvise from events
-                                m_ConnectionPoint.Unadvise(tempInt2.m_dwCookie);
-                                if ((tempInt > 1)) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if ((count > 1)) {
                                     break;
                                 }
                                 // Release the connection point
@@ -247,9 +247,9 @@ namespace Microsoft.Office.Interop.Outlook {
                     Init();
                 }
                 ReminderCollectionEvents_SinkHelper eventSinkHelper = new ReminderCollectionEvents_SinkHelper();
-                int tempInt = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out tempInt);
-                eventSinkHelper.m_dwCookie = tempInt;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_ReminderRemoveDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -262,15 +262,15 @@ namespace Microsoft.Office.Interop.Outlook {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tempInt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempInt; i++) {
-                        ReminderCollectionEvents_SinkHelper tempInt2 = ((ReminderCollectionEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if ((tempInt2.m_ReminderRemoveDelegate != null)) {
-                            if ((tempInt2.m_ReminderRemoveDelegate.Equals(eventHandler) == true)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++) {
+                        ReminderCollectionEvents_SinkHelper sinkHelper = ((ReminderCollectionEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((sinkHelper.m_ReminderRemoveDelegate != null)) {
+                            if ((sinkHelper.m_ReminderRemoveDelegate.Equals(eventHandler) == true)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 // Unadvise from events
-                                m_ConnectionPoint.Unadvise(tempInt2.m_dwCookie);
-                                if ((tempInt > 1)) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if ((count > 1)) {
                                     break;
                                 }
                                 // Release the connection point
@@ -295,9 +295,9 @@ namespace Microsoft.Office.Interop.Outlook {
                     Init();
                 }
                 ReminderCollectionEvents_SinkHelper eventSinkHelper = new ReminderCollectionEvents_SinkHelper();
-                int tempInt = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out tempInt);
-                eventSinkHelper.m_dwCookie = tempInt;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_SnoozeDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -310,15 +310,15 @@ namespace Microsoft.Office.Interop.Outlook {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tempInt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempInt; i++) {
-                        ReminderCollectionEvents_SinkHelper tempInt2 = ((ReminderCollectionEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if ((tempInt2.m_SnoozeDelegate != null)) {
-                            if ((tempInt2.m_SnoozeDelegate.Equals(eventHandler) == true)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++) {
+                        ReminderCollectionEvents_SinkHelper sinkHelper = ((ReminderCollectionEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((sinkHelper.m_SnoozeDelegate != null)) {
+                            if ((sinkHelper.m_SnoozeDelegate.Equals(eventHandler) == true)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 // Unadvise from events
-                                m_ConnectionPoint.Unadvise(tempInt2.m_dwCookie);
-                                if ((tempInt > 1)) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if ((count > 1)) {
                                     break;
                                 }
                                 // Release the connection point
@@ -359,10 +359,10 @@ namespace Microsoft.Office.Interop.Outlook {
             System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint != null) {
-                    int tempInt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempInt; i++) {
-                        ReminderCollectionEvents_SinkHelper tempInt2 = ((ReminderCollectionEvents_SinkHelper)(m_aEventSinkHelpers[i]));
-                        m_ConnectionPoint.Unadvise(tempInt2.m_dwCookie);
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++) {
+                        ReminderCollectionEvents_SinkHelper sinkHelper = ((ReminderCollectionEvents_SinkHelper)(m_aEventSinkHelpers[i]));
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
@@ -564,9 +564,9 @@ namespace Microsoft.Office.Interop.Outlook {
                     Init();
                 }
                 StoresEvents_12_SinkHelper eventSinkHelper = new StoresEvents_12_SinkHelper();
-                int tempInt = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out tempInt);
-                eventSinkHelper.m_dwCookie = tempInt;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_BeforeStoreRemoveDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -579,15 +579,15 @@ namespace Microsoft.Office.Interop.Outlook {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tempInt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempInt; i++) {
-                        StoresEvents_12_SinkHelper tempInt2 = ((StoresEvents_12_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if ((tempInt2.m_BeforeStoreRemoveDelegate != null)) {
-                            if ((tempInt2.m_BeforeStoreRemoveDelegate.Equals(eventHandler) == true)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++) {
+                        StoresEvents_12_SinkHelper sinkHelper = ((StoresEvents_12_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((sinkHelper.m_BeforeStoreRemoveDelegate != null)) {
+                            if ((sinkHelper.m_BeforeStoreRemoveDelegate.Equals(eventHandler) == true)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 // Unadvise from events
-                                m_ConnectionPoint.Unadvise(tempInt2.m_dwCookie);
-                                if ((tempInt > 1)) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if ((count > 1)) {
                                     break;
                                 }
                                 // Release the connection point
@@ -612,9 +612,9 @@ namespace Microsoft.Office.Interop.Outlook {
                     Init();
                 }
                 StoresEvents_12_SinkHelper eventSinkHelper = new StoresEvents_12_SinkHelper();
-                int tempInt = 0;
-                m_ConnectionPoint.Advise(eventSinkHelper, out tempInt);
-                eventSinkHelper.m_dwCookie = tempInt;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_StoreAddDelegate = eventHandler;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -627,15 +627,15 @@ namespace Microsoft.Office.Interop.Outlook {
             System.Threading.Monitor.Enter(this);
             try {
                 if ((m_aEventSinkHelpers != null)) {
-                    int tempInt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempInt; i++) {
-                        StoresEvents_12_SinkHelper tempInt2 = ((StoresEvents_12_SinkHelper)(m_aEventSinkHelpers[i]));
-                        if ((tempInt2.m_StoreAddDelegate != null)) {
-                            if ((tempInt2.m_StoreAddDelegate.Equals(eventHandler) == true)) {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++) {
+                        StoresEvents_12_SinkHelper sinkHelper = ((StoresEvents_12_SinkHelper)(m_aEventSinkHelpers[i]));
+                        if ((sinkHelper.m_StoreAddDelegate != null)) {
+                            if ((sinkHelper.m_StoreAddDelegate.Equals(eventHandler) == true)) {
                                 m_aEventSinkHelpers.RemoveAt(i);
                                 // Unadvise from events
-                                m_ConnectionPoint.Unadvise(tempInt2.m_dwCookie);
-                                if ((tempInt > 1)) {
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if ((count > 1)) {
                                     break;
                                 }
                                 // Release the connection point
@@ -676,10 +676,10 @@ namespace Microsoft.Office.Interop.Outlook {
             System.Threading.Monitor.Enter(this);
             try {
                 if (m_ConnectionPoint != null) {
-                    int tempInt = m_aEventSinkHelpers.Count;
-                    for (int i = 0; i < tempInt; i++) {
-                        StoresEvents_12_SinkHelper tempInt2 = ((StoresEvents_12_SinkHelper)(m_aEventSinkHelpers[i]));
-                        m_ConnectionPoint.Unadvise(tempInt2.m_dwCookie);
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++) {
+                        StoresEvents_12_SinkHelper sinkHelper = ((StoresEvents_12_SinkHelper)(m_aEventSinkHelpers[i]));
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
@@ -700,7 +700,7 @@ namespace Microsoft.Office.Interop.Outlook {
     
     
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("00063043-0000-0000-C000-000000000046")]
     public interface Action {
         
@@ -840,7 +840,7 @@ namespace Microsoft.Office.Interop.Outlook {
     }
     
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("0006303E-0000-0000-C000-000000000046")]
     public interface Actions : IEnumerable {
         

@@ -33,7 +33,7 @@ namespace Microsoft.Office.Interop.Outlook
 			}
 			);
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

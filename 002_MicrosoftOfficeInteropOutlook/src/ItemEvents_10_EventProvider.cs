@@ -63,7 +63,7 @@ namespace Microsoft.Office.Interop.Outlook
             // again.
             m_ConnectionPointContainer.FindConnectionPoint(ref ItemEvents_10_Guid, out tempConnectionPoint);
             // Keep the connection point
-            m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // The list is created right after the connection point it belongs to. The remove
             // methods null both fields together when the last sink goes, so a list always lives
             // exactly as long as one connection point.
@@ -2061,12 +2061,12 @@ namespace Microsoft.Office.Interop.Outlook
         /// Takes the client object that exposes the connection points. Nothing is looked up here,
         /// because Init does that on the first add.
         /// </summary>
-        public ItemEvents_10_EventProvider(object ConnectionPointContainer_Renamed)
+        public ItemEvents_10_EventProvider(object connectionPointContainer)
         {
             // The argument is cast, not checked. An object that does not expose
             // IConnectionPointContainer fails here with InvalidCastException, while a null
             // argument is stored and fails later inside Init.
-            m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(ConnectionPointContainer_Renamed));
+            m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer));
         }
         
         /// <summary>

@@ -7,7 +7,7 @@ namespace Microsoft.Office.Interop.Outlook
 	
 	
 	[Guid("0006308A-0000-0000-C000-000000000046")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport()]
 	public interface Links : IEnumerable
 	{

@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Outlook
 	
 	
 	[Guid("00063006-0000-0000-C000-000000000046")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport()]
 	public interface MAPIFolder
 	{
@@ -40,7 +40,7 @@ MAPIFolder DestinationFolder);
 		void AddToPFFavorites();
 		
 		[DispId(64097)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		void AddToFavorites([MarshalAs(UnmanagedType.Struct), Optional, In()]
 object fNoUI, [MarshalAs(UnmanagedType.Struct), Optional, In()]

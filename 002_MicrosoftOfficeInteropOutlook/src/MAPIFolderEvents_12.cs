@@ -6,7 +6,7 @@ namespace Microsoft.Office.Interop.Outlook
 	
 	
 	[Guid("000630F7-0000-0000-C000-000000000046")]
-	[TypeLibType(4096)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[ComImport()]
 	[InterfaceType(2)]
 	public interface MAPIFolderEvents_12

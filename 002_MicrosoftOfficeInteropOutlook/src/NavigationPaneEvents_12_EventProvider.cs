@@ -51,7 +51,7 @@ namespace Microsoft.Office.Interop.Outlook {
 			IConnectionPoint pCP = null;
 			Guid gTmp = new Guid(new byte[]{ 243,48,6,0,0,0,0,0,192,0,0,0,0,0,0,70});
 			m_ConnectionPointContainer.FindConnectionPoint(ref gTmp,out pCP);
-			m_ConnectionPoint = (IConnectionPoint) pCP; 
+			m_ConnectionPoint = pCP; 
 			this.m_aEventSinkHelpers = new ArrayList();
 		} 
 		public void add_ModuleSwitch(NavigationPaneEvents_12_ModuleSwitchEventHandler Th) 

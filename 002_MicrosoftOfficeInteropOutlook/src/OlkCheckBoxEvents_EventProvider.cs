@@ -32,7 +32,7 @@ namespace Microsoft.Office.Interop.Outlook {
                         0,
                         70});
             m_ConnectionPointContainer.FindConnectionPoint(ref g1, out pConnectionPoint);
-            m_ConnectionPoint = ((IConnectionPoint)(pConnectionPoint));
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         

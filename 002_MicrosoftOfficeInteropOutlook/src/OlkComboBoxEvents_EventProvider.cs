@@ -19,7 +19,7 @@ namespace Microsoft.Office.Interop.Outlook
 
         private void Init()
         {
-            IConnectionPoint tmp = null;
+            IConnectionPoint connectionPoint = null;
             Guid tmpGUID = new Guid(new byte[]
                             {
                                 0xe3,
@@ -39,8 +39,8 @@ namespace Microsoft.Office.Interop.Outlook
                                 0,
                                 70
                             });
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tmp);
-            m_ConnectionPoint = tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -53,12 +53,12 @@ namespace Microsoft.Office.Interop.Outlook
                 {
                     Init();
                 }
-                OlkComboBoxEvents_SinkHelper tmp = new OlkComboBoxEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_ClickDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                OlkComboBoxEvents_SinkHelper helper = new OlkComboBoxEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ClickDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -112,12 +112,12 @@ namespace Microsoft.Office.Interop.Outlook
                 {
                     Init();
                 }
-                OlkComboBoxEvents_SinkHelper tmp = new OlkComboBoxEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_DoubleClickDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                OlkComboBoxEvents_SinkHelper helper = new OlkComboBoxEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_DoubleClickDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -171,12 +171,12 @@ namespace Microsoft.Office.Interop.Outlook
                 {
                     Init();
                 }
-                OlkComboBoxEvents_SinkHelper tmp = new OlkComboBoxEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_MouseDownDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                OlkComboBoxEvents_SinkHelper helper = new OlkComboBoxEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_MouseDownDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -230,12 +230,12 @@ namespace Microsoft.Office.Interop.Outlook
                 {
                     Init();
                 }
-                OlkComboBoxEvents_SinkHelper tmp = new OlkComboBoxEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_MouseMoveDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                OlkComboBoxEvents_SinkHelper helper = new OlkComboBoxEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_MouseMoveDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -289,12 +289,12 @@ namespace Microsoft.Office.Interop.Outlook
                 {
                     Init();
                 }
-                OlkComboBoxEvents_SinkHelper tmp = new OlkComboBoxEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_MouseUpDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                OlkComboBoxEvents_SinkHelper helper = new OlkComboBoxEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_MouseUpDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -348,12 +348,12 @@ namespace Microsoft.Office.Interop.Outlook
                 {
                     Init();
                 }
-                OlkComboBoxEvents_SinkHelper tmp = new OlkComboBoxEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_EnterDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                OlkComboBoxEvents_SinkHelper helper = new OlkComboBoxEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_EnterDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -407,12 +407,12 @@ namespace Microsoft.Office.Interop.Outlook
                 {
                     Init();
                 }
-                OlkComboBoxEvents_SinkHelper tmp = new OlkComboBoxEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_ExitDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                OlkComboBoxEvents_SinkHelper helper = new OlkComboBoxEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ExitDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -466,12 +466,12 @@ namespace Microsoft.Office.Interop.Outlook
                 {
                     Init();
                 }
-                OlkComboBoxEvents_SinkHelper tmp = new OlkComboBoxEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_KeyDownDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                OlkComboBoxEvents_SinkHelper helper = new OlkComboBoxEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_KeyDownDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -525,12 +525,12 @@ namespace Microsoft.Office.Interop.Outlook
                 {
                     Init();
                 }
-                OlkComboBoxEvents_SinkHelper tmp = new OlkComboBoxEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_KeyPressDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                OlkComboBoxEvents_SinkHelper helper = new OlkComboBoxEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_KeyPressDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -584,12 +584,12 @@ namespace Microsoft.Office.Interop.Outlook
                 {
                     Init();
                 }
-                OlkComboBoxEvents_SinkHelper tmp = new OlkComboBoxEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_KeyUpDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                OlkComboBoxEvents_SinkHelper helper = new OlkComboBoxEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_KeyUpDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -643,12 +643,12 @@ namespace Microsoft.Office.Interop.Outlook
                 {
                     Init();
                 }
-                OlkComboBoxEvents_SinkHelper tmp = new OlkComboBoxEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_ChangeDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                OlkComboBoxEvents_SinkHelper helper = new OlkComboBoxEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ChangeDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -702,12 +702,12 @@ namespace Microsoft.Office.Interop.Outlook
                 {
                     Init();
                 }
-                OlkComboBoxEvents_SinkHelper tmp = new OlkComboBoxEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_DropButtonClickDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                OlkComboBoxEvents_SinkHelper helper = new OlkComboBoxEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_DropButtonClickDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -761,12 +761,12 @@ namespace Microsoft.Office.Interop.Outlook
                 {
                     Init();
                 }
-                OlkComboBoxEvents_SinkHelper tmp = new OlkComboBoxEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_AfterUpdateDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                OlkComboBoxEvents_SinkHelper helper = new OlkComboBoxEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_AfterUpdateDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {
@@ -820,12 +820,12 @@ namespace Microsoft.Office.Interop.Outlook
                 {
                     Init();
                 }
-                OlkComboBoxEvents_SinkHelper tmp = new OlkComboBoxEvents_SinkHelper();
-                int tmp2 = 0;
-                m_ConnectionPoint.Advise(tmp, out tmp2);
-                tmp.m_dwCookie = tmp2;
-                tmp.m_BeforeUpdateDelegate = handler;
-                m_aEventSinkHelpers.Add(tmp);
+                OlkComboBoxEvents_SinkHelper helper = new OlkComboBoxEvents_SinkHelper();
+                int cookie = 0;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_BeforeUpdateDelegate = handler;
+                m_aEventSinkHelpers.Add(helper);
             }
             finally
             {

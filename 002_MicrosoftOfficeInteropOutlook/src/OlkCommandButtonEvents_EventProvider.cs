@@ -17,7 +17,7 @@ namespace Microsoft.Office.Interop.Outlook
 			IConnectionPoint obj = null;
 			Guid guid = new Guid(new byte[] { 0xe0, 0x72, 0x06, 0x00, 0x00, 0x00, 0x00, 0x00, 0xc0, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x46 });
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out obj);
-			this.m_ConnectionPoint = (IConnectionPoint)obj;
+			this.m_ConnectionPoint = obj;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -39,7 +39,7 @@ namespace Microsoft.Office.Interop.Outlook
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guidEventInterface, 
 				out tmp_ConnectionPoint);
 
-			m_ConnectionPoint = (IConnectionPoint) tmp_ConnectionPoint;
+			m_ConnectionPoint = tmp_ConnectionPoint;
 			
 			m_aEventSinkHelpers = new ArrayList();
 		}

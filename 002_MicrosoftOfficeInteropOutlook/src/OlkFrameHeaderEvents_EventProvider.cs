@@ -34,7 +34,7 @@ namespace Microsoft.Office.Interop.Outlook
             IConnectionPoint ppcp = null;
             Guid riid = new Guid(new byte[] { 0x53, 0x73, 6, 0, 0, 0, 0, 0, 0xc0, 0, 0, 0, 0, 0, 0, 70 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppcp);
-            this.m_ConnectionPoint = (IConnectionPoint) ppcp;
+            this.m_ConnectionPoint = ppcp;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -15,7 +15,7 @@ namespace Microsoft.Office.Interop.Outlook
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			System.Guid guid = typeof(Microsoft.Office.Interop.Outlook.OlkInfoBarEvents).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 

@@ -18,9 +18,9 @@ namespace Microsoft.Office.Interop.Outlook
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            System.Guid tmp = new System.Guid(new byte[] {225, 114, 6, 0, 0, 0, 0, 0, 192, 0, 0, 0, 0, 0, 0, 70});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            System.Guid guid = new System.Guid(new byte[] {225, 114, 6, 0, 0, 0, 0, 0, 192, 0, 0, 0, 0, 0, 0, 70});
+            m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

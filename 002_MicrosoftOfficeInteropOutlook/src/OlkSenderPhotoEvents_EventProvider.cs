@@ -15,7 +15,7 @@ namespace Microsoft.Office.Interop.Outlook
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
 			Guid SrcItf = new Guid (new byte [] {0x56, 0x73, 0x06, 0x00, 0x00, 0x00, 0x00, 0x00, 0xC0, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x46});
 			m_ConnectionPointContainer.FindConnectionPoint (ref SrcItf, out pCP) ;
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) (pCP);
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList ();
 		}
 		

@@ -69,15 +69,15 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
             if (m_aEventSinkHelpers != null)
             {
                 int count = m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 < count)
                 {
                     do
                     {
-                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[num];
+                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (olkTimeControlEvents_SinkHelper.m_ClickDelegate != null && olkTimeControlEvents_SinkHelper.m_ClickDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt(num);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(olkTimeControlEvents_SinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
@@ -87,7 +87,7 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
                             }
                             break;
                         }
-                    } while (++num < count);
+                    } while (++index < count);
                 }
             }
         }
@@ -127,15 +127,15 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
             if (m_aEventSinkHelpers != null)
             {
                 int count = m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 < count)
                 {
                     do
                     {
-                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[num];
+                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (olkTimeControlEvents_SinkHelper.m_DoubleClickDelegate != null && olkTimeControlEvents_SinkHelper.m_DoubleClickDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt(num);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(olkTimeControlEvents_SinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
@@ -145,7 +145,7 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
                             }
                             break;
                         }
-                    } while (++num < count);
+                    } while (++index < count);
                 }
             }
         }
@@ -185,15 +185,15 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
             if (m_aEventSinkHelpers != null)
             {
                 int count = m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 < count)
                 {
                     do
                     {
-                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[num];
+                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (olkTimeControlEvents_SinkHelper.m_MouseDownDelegate != null && olkTimeControlEvents_SinkHelper.m_MouseDownDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt(num);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(olkTimeControlEvents_SinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
@@ -203,7 +203,7 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
                             }
                             break;
                         }
-                    } while (++num < count);
+                    } while (++index < count);
                 }
             }
         }
@@ -243,15 +243,15 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
             if (m_aEventSinkHelpers != null)
             {
                 int count = m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 < count)
                 {
                     do
                     {
-                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[num];
+                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (olkTimeControlEvents_SinkHelper.m_MouseMoveDelegate != null && olkTimeControlEvents_SinkHelper.m_MouseMoveDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt(num);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(olkTimeControlEvents_SinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
@@ -261,7 +261,7 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
                             }
                             break;
                         }
-                    } while (++num < count);
+                    } while (++index < count);
                 }
             }
         }
@@ -301,15 +301,15 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
             if (m_aEventSinkHelpers != null)
             {
                 int count = m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 < count)
                 {
                     do
                     {
-                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[num];
+                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (olkTimeControlEvents_SinkHelper.m_MouseUpDelegate != null && olkTimeControlEvents_SinkHelper.m_MouseUpDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt(num);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(olkTimeControlEvents_SinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
@@ -319,7 +319,7 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
                             }
                             break;
                         }
-                    } while (++num < count);
+                    } while (++index < count);
                 }
             }
         }
@@ -359,15 +359,15 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
             if (m_aEventSinkHelpers != null)
             {
                 int count = m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 < count)
                 {
                     do
                     {
-                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[num];
+                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (olkTimeControlEvents_SinkHelper.m_EnterDelegate != null && olkTimeControlEvents_SinkHelper.m_EnterDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt(num);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(olkTimeControlEvents_SinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
@@ -377,7 +377,7 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
                             }
                             break;
                         }
-                    } while (++num < count);
+                    } while (++index < count);
                 }
             }
         }
@@ -417,15 +417,15 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
             if (m_aEventSinkHelpers != null)
             {
                 int count = m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 < count)
                 {
                     do
                     {
-                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[num];
+                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (olkTimeControlEvents_SinkHelper.m_ExitDelegate != null && olkTimeControlEvents_SinkHelper.m_ExitDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt(num);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(olkTimeControlEvents_SinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
@@ -435,7 +435,7 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
                             }
                             break;
                         }
-                    } while (++num < count);
+                    } while (++index < count);
                 }
             }
         }
@@ -475,15 +475,15 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
             if (m_aEventSinkHelpers != null)
             {
                 int count = m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 < count)
                 {
                     do
                     {
-                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[num];
+                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (olkTimeControlEvents_SinkHelper.m_KeyDownDelegate != null && olkTimeControlEvents_SinkHelper.m_KeyDownDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt(num);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(olkTimeControlEvents_SinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
@@ -493,7 +493,7 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
                             }
                             break;
                         }
-                    } while (++num < count);
+                    } while (++index < count);
                 }
             }
         }
@@ -533,15 +533,15 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
             if (m_aEventSinkHelpers != null)
             {
                 int count = m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 < count)
                 {
                     do
                     {
-                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[num];
+                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (olkTimeControlEvents_SinkHelper.m_KeyPressDelegate != null && olkTimeControlEvents_SinkHelper.m_KeyPressDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt(num);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(olkTimeControlEvents_SinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
@@ -551,7 +551,7 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
                             }
                             break;
                         }
-                    } while (++num < count);
+                    } while (++index < count);
                 }
             }
         }
@@ -591,15 +591,15 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
             if (m_aEventSinkHelpers != null)
             {
                 int count = m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 < count)
                 {
                     do
                     {
-                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[num];
+                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (olkTimeControlEvents_SinkHelper.m_KeyUpDelegate != null && olkTimeControlEvents_SinkHelper.m_KeyUpDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt(num);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(olkTimeControlEvents_SinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
@@ -609,7 +609,7 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
                             }
                             break;
                         }
-                    } while (++num < count);
+                    } while (++index < count);
                 }
             }
         }
@@ -649,15 +649,15 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
             if (m_aEventSinkHelpers != null)
             {
                 int count = m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 < count)
                 {
                     do
                     {
-                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[num];
+                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (olkTimeControlEvents_SinkHelper.m_ChangeDelegate != null && olkTimeControlEvents_SinkHelper.m_ChangeDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt(num);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(olkTimeControlEvents_SinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
@@ -667,7 +667,7 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
                             }
                             break;
                         }
-                    } while (++num < count);
+                    } while (++index < count);
                 }
             }
         }
@@ -707,15 +707,15 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
             if (m_aEventSinkHelpers != null)
             {
                 int count = m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 < count)
                 {
                     do
                     {
-                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[num];
+                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (olkTimeControlEvents_SinkHelper.m_DropButtonClickDelegate != null && olkTimeControlEvents_SinkHelper.m_DropButtonClickDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt(num);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(olkTimeControlEvents_SinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
@@ -725,7 +725,7 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
                             }
                             break;
                         }
-                    } while (++num < count);
+                    } while (++index < count);
                 }
             }
         }
@@ -765,15 +765,15 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
             if (m_aEventSinkHelpers != null)
             {
                 int count = m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 < count)
                 {
                     do
                     {
-                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[num];
+                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (olkTimeControlEvents_SinkHelper.m_AfterUpdateDelegate != null && olkTimeControlEvents_SinkHelper.m_AfterUpdateDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt(num);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(olkTimeControlEvents_SinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
@@ -783,7 +783,7 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
                             }
                             break;
                         }
-                    } while (++num < count);
+                    } while (++index < count);
                 }
             }
         }
@@ -823,15 +823,15 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
             if (m_aEventSinkHelpers != null)
             {
                 int count = m_aEventSinkHelpers.Count;
-                int num = 0;
+                int index = 0;
                 if (0 < count)
                 {
                     do
                     {
-                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[num];
+                        OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[index];
                         if (olkTimeControlEvents_SinkHelper.m_BeforeUpdateDelegate != null && olkTimeControlEvents_SinkHelper.m_BeforeUpdateDelegate.Equals(handler))
                         {
-                            m_aEventSinkHelpers.RemoveAt(num);
+                            m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(olkTimeControlEvents_SinkHelper.m_dwCookie);
                             if (count <= 1)
                             {
@@ -841,7 +841,7 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
                             }
                             break;
                         }
-                    } while (++num < count);
+                    } while (++index < count);
                 }
             }
         }
@@ -870,9 +870,9 @@ internal sealed partial class OlkTimeControlEvents_EventProvider : OlkTimeContro
             if (m_ConnectionPoint != null)
             {
                 int count = m_aEventSinkHelpers.Count;
-                for (int num = 0; num < count; num++)
+                for (int index = 0; index < count; index++)
                 {
-                    OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[num];
+                    OlkTimeControlEvents_SinkHelper olkTimeControlEvents_SinkHelper = (OlkTimeControlEvents_SinkHelper)m_aEventSinkHelpers[index];
                     m_ConnectionPoint.Unadvise(olkTimeControlEvents_SinkHelper.m_dwCookie);
                 }
                 Marshal.ReleaseComObject(m_ConnectionPoint);

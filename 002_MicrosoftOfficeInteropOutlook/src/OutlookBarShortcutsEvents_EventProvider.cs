@@ -18,7 +18,7 @@ namespace Microsoft.Office.Interop.Outlook {
 		private void Init() 
 		{
 			IConnectionPoint pCP = null;			
-			Guid tmp = new Guid(new byte[] { 
+			Guid guid = new Guid(new byte[] { 
 													124,
 													48,
 													6,
@@ -35,7 +35,7 @@ namespace Microsoft.Office.Interop.Outlook {
 													0,
 													0,
 													70});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
 			m_ConnectionPoint = pCP; 
 			m_aEventSinkHelpers = new ArrayList();
 		}
