@@ -1,0 +1,73 @@
+namespace Microsoft.Office.Interop.Outlook
+{
+	using System;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+	using System.Reflection;
+	using System.Collections;
+
+	[ComImport, Guid("00063035-0000-0000-C000-000000000046"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface _TaskItem
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(61475)]
+		void Close([In] OlInspectorClose SaveMode);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(61490)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object Copy();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(61514)]
+		void Delete();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(61606)]
+		void Display([In][Optional][MarshalAs(UnmanagedType.Struct)] object Modal);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(61492)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object Move([In][MarshalAs(UnmanagedType.Interface)] MAPIFolder DestFldr);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(61491)]
+		void PrintOut();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(61512)]
+		void Save();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(61521)]
+		void SaveAs([In][MarshalAs(UnmanagedType.BStr)] string Path, [In][Optional][MarshalAs(UnmanagedType.Struct)] object Type);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(63008)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		TaskItem Assign();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(63010)]
+		void CancelResponseState();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(61605)]
+		void ClearRecurrencePattern();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(61604)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		RecurrencePattern GetRecurrencePattern();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(62989)]
+		void MarkComplete();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(63009)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		TaskItem Respond([In] OlTaskResponse Response, [In][MarshalAs(UnmanagedType.Struct)] object fNoUI, [In][MarshalAs(UnmanagedType.Struct)] object fAdditionalTextDialog);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(61557)]
+		void Send();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(63012)]
+		bool SkipRecurrence();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(62994)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object StatusReport();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(64011)]
+		void ShowCategoriesDialog();
+	}
+}
