@@ -98,12 +98,12 @@ namespace Microsoft.Office.Interop.Outlook {
             }
         }
         
-        public void KeyDown(ref int KeyAscii, Microsoft.Office.Interop.Outlook.OlShiftState Shift) {
+        public void KeyDown(ref int KeyCode, Microsoft.Office.Interop.Outlook.OlShiftState Shift) {
             
             OlkCheckBoxEvents_KeyDownEventHandler handler;
             handler = this.m_KeyDownDelegate;
             if ((handler != null)) {
-                handler(ref KeyAscii, Shift);
+                handler(ref KeyCode, Shift);
             }
         }
         
@@ -116,12 +116,12 @@ namespace Microsoft.Office.Interop.Outlook {
             }
         }
         
-        public void KeyUp(ref int KeyAscii, Microsoft.Office.Interop.Outlook.OlShiftState Shift) {
+        public void KeyUp(ref int KeyCode, Microsoft.Office.Interop.Outlook.OlShiftState Shift) {
             
             OlkCheckBoxEvents_KeyUpEventHandler handler;
             handler = this.m_KeyUpDelegate;
             if ((handler != null)) {
-                handler(ref KeyAscii, Shift);
+                handler(ref KeyCode, Shift);
             }
         }
         

@@ -37,13 +37,13 @@ namespace Microsoft.Office.Interop.Outlook
         void Exit(ref bool Cancel);
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void KeyDown(ref int KeyAscii, Microsoft.Office.Interop.Outlook.OlShiftState Shift);
+        void KeyDown(ref int KeyCode, Microsoft.Office.Interop.Outlook.OlShiftState Shift);
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void KeyPress(ref int KeyAscii);
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void KeyUp(ref int KeyAscii, Microsoft.Office.Interop.Outlook.OlShiftState Shift);
+        void KeyUp(ref int KeyCode, Microsoft.Office.Interop.Outlook.OlShiftState Shift);
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Change();

@@ -11,6 +11,6 @@ namespace Microsoft.Office.Interop.Outlook
     ///Delegate OlkContactPhotoEvents.KeyDownEventHandler
     ///</summary>
     [ComVisible(false)]
-    public delegate void OlkContactPhotoEvents_KeyDownEventHandler(ref int KeyAscii, Microsoft.Office.Interop.Outlook.OlShiftState Shift);
+    public delegate void OlkContactPhotoEvents_KeyDownEventHandler(ref int KeyCode, Microsoft.Office.Interop.Outlook.OlShiftState Shift);
 }
 #pragma warning restore 1591

@@ -11,6 +11,6 @@ namespace Microsoft.Office.Interop.Outlook
     ///Delegate OlkContactPhotoEvents.KeyUpEventHandler
     ///</summary>
     [ComVisible(false)]
-    public delegate void OlkContactPhotoEvents_KeyUpEventHandler(ref int KeyAscii, Microsoft.Office.Interop.Outlook.OlShiftState Shift);
+    public delegate void OlkContactPhotoEvents_KeyUpEventHandler(ref int KeyCode, Microsoft.Office.Interop.Outlook.OlShiftState Shift);
 }
 #pragma warning restore 1591

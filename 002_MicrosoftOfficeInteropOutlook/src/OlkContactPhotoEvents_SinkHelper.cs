@@ -94,12 +94,12 @@ namespace Microsoft.Office.Interop.Outlook {
             }
         }
         
-        public void KeyDown(ref int KeyAscii, Microsoft.Office.Interop.Outlook.OlShiftState Shift) {
+        public void KeyDown(ref int KeyCode, Microsoft.Office.Interop.Outlook.OlShiftState Shift) {
             
             OlkContactPhotoEvents_KeyDownEventHandler handler;
             handler = this.m_KeyDownDelegate;
             if ((handler != null)) {
-                handler(ref KeyAscii, Shift);
+                handler(ref KeyCode, Shift);
             }
         }
         
@@ -112,12 +112,12 @@ namespace Microsoft.Office.Interop.Outlook {
             }
         }
         
-        public void KeyUp(ref int KeyAscii, Microsoft.Office.Interop.Outlook.OlShiftState Shift) {
+        public void KeyUp(ref int KeyCode, Microsoft.Office.Interop.Outlook.OlShiftState Shift) {
             
             OlkContactPhotoEvents_KeyUpEventHandler handler;
             handler = this.m_KeyUpDelegate;
             if ((handler != null)) {
-                handler(ref KeyAscii, Shift);
+                handler(ref KeyCode, Shift);
             }
         }
         

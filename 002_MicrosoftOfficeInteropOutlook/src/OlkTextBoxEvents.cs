@@ -40,7 +40,7 @@ namespace Microsoft.Office.Interop.Outlook
         void KeyDown(ref int KeyCode, OlShiftState Shift);
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void KeyPress(ref int KeyCode);
+        void KeyPress(ref int KeyAscii);
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void KeyUp(ref int KeyCode, OlShiftState Shift);

@@ -11,6 +11,6 @@ namespace Microsoft.Office.Interop.Outlook
     ///Delegate OlkTextBoxEvents.KeyPressEventHandler
     ///</summary>
     [ComVisible(false)]
-    public delegate void OlkTextBoxEvents_KeyPressEventHandler(ref int KeyCode);
+    public delegate void OlkTextBoxEvents_KeyPressEventHandler(ref int KeyAscii);
 }
 #pragma warning restore 1591

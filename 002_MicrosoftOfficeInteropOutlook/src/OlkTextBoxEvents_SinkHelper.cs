@@ -111,11 +111,11 @@ namespace Microsoft.Office.Interop.Outlook
                 return;
             }
         }
-        public void KeyPress(ref int KeyCode)
+        public void KeyPress(ref int KeyAscii)
         {
             if (null != m_KeyPressDelegate)
             {
-                m_KeyPressDelegate(ref KeyCode);
+                m_KeyPressDelegate(ref KeyAscii);
             }
             else
             {
